@@ -8,8 +8,6 @@ using System.Drawing;
 using System.Diagnostics;
 using System.Collections;
 
-using PCSComProduct.DocMaintenance.DS;
-using PCSComProduct.DocMaintenance.BO;
 
 #endregion
 namespace VM_100

@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Drawing.Drawing2D;
 
-using VM_100.UserForms;
-using VM_100.Common;
-using VM_100.Usercontrols;
 
 
 namespace VM_100

@@ -4,7 +4,6 @@ using System.Data;
 using AdvancedControls;
 using System.Collections;
 using System.Management;
-using CW;
 using bpac;
 
 
