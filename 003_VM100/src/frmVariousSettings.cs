@@ -270,7 +270,7 @@ namespace VM_100
                 // recorded there.
                 if (CRegistry.DatabasePath != txtVSSaveToFolder.Tag.ToString())
                 {
-                    CRegistry.WriteRegistryKey(Registry.LocalMachine, "Software\\Northwind Labs\\VM-100\\",
+                    CRegistry.WriteRegistryKey(Registry.LocalMachine, "Software\\IxsaLio, Ltd.\\VM-100\\",
                     "Path\\", "DatabaseName", this.txtVSSaveToFolder.Tag.ToString(), true);
 
                     // Only an existing database is moved. When there is no file at the current
@@ -340,7 +340,7 @@ namespace VM_100
 
                     // Written again with the moved file's path once the copy and delete have
                     // succeeded.
-                    CRegistry.WriteRegistryKey(Registry.LocalMachine, "Software\\Northwind Labs\\VM-100\\",
+                    CRegistry.WriteRegistryKey(Registry.LocalMachine, "Software\\IxsaLio, Ltd.\\VM-100\\",
                     "Path\\", "DatabaseName", tempFilePath, true);
 
                 }
