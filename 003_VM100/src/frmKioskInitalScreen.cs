@@ -34,6 +34,8 @@ namespace VM_100
             try
             {
                 this.Text = CUtility.GetResourceString(this.Name);
+                // The whole screen, also where no window manager maximizes the form.
+                this.Bounds = Screen.PrimaryScreen.Bounds;
                 lblKioskTitle.Text = CUtility.GetResourceString(lblKioskTitle.Name);
                 lblKioskDescription.Text = CUtility.GetResourceString(lblKioskDescription.Name);
                 txtKioskSearch.DefaultText = CUtility.GetResourceString(txtKioskSearch.Name);
