@@ -435,6 +435,7 @@ namespace VM_100
 
 		public static void ChangeSecurity(string fileName)
 		{
+			if (Environment.OSVersion.Platform != PlatformID.Win32NT) return; // no file ACLs here: permissions stay as they are
 			FileSecurity fileSecurity=File.GetAccessControl(fileName);
 			fileSecurity.AddAccessRule(new FileSystemAccessRule(@"Users",
 				FileSystemRights.Modify,
@@ -713,6 +714,7 @@ namespace VM_100
 		
 		public static void ChangeSecurityFolder(string folderName)
 		{
+			if (Environment.OSVersion.Platform != PlatformID.Win32NT) return; // no folder ACLs here: permissions stay as they are
 			try
 			{
 				DirectoryInfo directoryInfo= new DirectoryInfo(folderName);

@@ -1,0 +1,111 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using AdvancedControls;
+using Xunit;
+
+namespace VM_100.Tests
+{
+    public class DeviceTests
+    {
+        // The program's folder as the program's own paths (Application.StartupPath + @"\...") give it;
+        // the test host starts elsewhere, so the tests use the folder the build copies into.
+        private static readonly string Start = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+
+        private static bool IsInk(Color c)
+        {
+            return c.R < 128 && c.G < 128 && c.B < 128;
+        }
+
+        // The colour of the label's pixel at the middle of the named object (a 300 dpi label).
+        private static Color At(Bitmap label, bpac.Document layout, string name)
+        {
+            Rectangle r = layout.GetObject(name).Bounds;
+            return label.GetPixel((r.X + r.Width / 2) * 300 / 1440, (r.Y + r.Height / 2) * 300 / 1440);
+        }
+
+        private static bool HasInk(Bitmap label, bpac.Document layout, string name)
+        {
+            Rectangle r = layout.GetObject(name).Bounds;
+            for (int x = r.Left * 300 / 1440; x < r.Right * 300 / 1440; x++)
+                for (int y = r.Top * 300 / 1440; y < r.Bottom * 300 / 1440; y++)
+                    if (IsInk(label.GetPixel(x, y))) return true;
+            return false;
+        }
+
+        [Fact]
+        public void BadgePrintsOneLabelPerCopyWithTheAppointmentsValues()
+        {
+            Appointment appointment = new Appointment();
+            appointment.Initalize(new DateTime(2024, 5, 6, 9, 30, 0), true);
+            appointment.Visitor.FirstName = "Ann";
+            appointment.Visitor.LastName = "Lee";
+            appointment.Visitor.Company = "Example Works";
+            appointment.Visitor.Photo = new Bitmap(30, 40);
+            using (Graphics g = Graphics.FromImage(appointment.Visitor.Photo)) g.Clear(Color.Red);
+            appointment.Host.FullName = "Bob Ray";
+            appointment.BadgeID = 42;
+            CSystemData system = new CSystemData(null);
+            // Takes the date and time formats from the culture before it fails on the missing database.
+            Assert.Throws<NullReferenceException>(() => system.GetSystemData());
+            system.NamePattern = 1;
+
+            CBadge badge = new CBadge(Start + @"\Template\Badge\Name Badge\Visitor Badge.lbx");
+            Assert.True(badge.InitTemplate());
+            bpac.Document layout = badge.TemplateDocument;
+            Directory.CreateDirectory(bpac.Document.PrintFolder);
+            string[] before = Directory.GetFiles(bpac.Document.PrintFolder);
+            badge.PrepareBadge(appointment, system);
+            Assert.True(CPrinter.PrintBadge(badge, 2, bpac.Printer.StandInPrinterName));
+
+            string[] printed = Directory.GetFiles(bpac.Document.PrintFolder).Except(before).ToArray();
+            Assert.Equal(2, printed.Length);
+            using (Bitmap label = new Bitmap(printed[0]))
+            {
+                foreach (string name in new[] { "Visitor Name", "Visitor Company", "Host Name", "Visitor Arrival Date time", "Badge ID" })
+                    Assert.True(HasInk(label, layout, name), name);
+                Assert.Equal(Color.Red.ToArgb(), At(label, layout, "Visitor Photo").ToArgb());
+            }
+            badge.UnInitTemplate();
+            foreach (string file in printed) File.Delete(file);
+        }
+
+        [Fact]
+        public void StandInLabelPrinterIsFoundAndAvailable()
+        {
+            string printer = bpac.Printer.StandInPrinterName;
+            Assert.True(CPrinter.IsQL570Available(printer, true));
+            Assert.True(CPrinter.IsDriverInstalled(printer, false));
+            Assert.False(CPrinter.IsDriverInstalled("Another Printer", false));
+            Assert.Equal(new[] { printer }, CPrinter.GetAllVM100SupportingPrinters());
+        }
+    
+        [Fact]
+        public void RequiredFieldBorderPaintsOnTheWindow()
+        {
+            Exception error = null;
+            ThreadExceptionEventHandler handler = (s, e) => error = e.Exception;
+            Application.ThreadException += handler;
+            using (Form form = new Form())
+            using (Bitmap screen = new Bitmap(20, 20))
+            {
+                BorderTextBox box = new BorderTextBox();
+                box.SetBounds(20, 20, 120, 24);
+                form.Controls.Add(box);
+                form.StartPosition = FormStartPosition.Manual;
+                form.Location = new Point(900, 20);
+                form.Show();
+                box.Refresh();
+                Application.DoEvents();
+                Application.ThreadException -= handler;
+                Assert.Null(error);
+                using (Graphics g = Graphics.FromImage(screen))
+                    g.CopyFromScreen(box.PointToScreen(Point.Empty), Point.Empty, screen.Size);
+                Assert.Equal(Color.FromArgb(255, 107, 107).ToArgb(), screen.GetPixel(0, 10).ToArgb());
+            }
+        }
+    }
+}
