@@ -396,7 +396,7 @@ namespace VM_100
 					//Folder is missing. 
 					//Do you want us to create this folder?
 					//Ok or Cancel
-					if( CExceptionHandler.GetUserPreference_OkCancel( InitActPath + " " + GetResourceString("msgInitActFolderNotFound")) == DialogResult.Cancel )
+					if( CExceptionHandler.GetUserPreference_OkCancel( string.Format(GetResourceString("msgInitActFolderNotFound"), InitActPath)) == DialogResult.Cancel )
 					{
 						return "-1";
 					}
