@@ -610,6 +610,9 @@ namespace VM_100
                         }
                     }
                 }
+                // Mono does not size the grid to cells put in by assignment.
+                this.dgVMBadgeLayoutDisplay.AutoResizeColumns();
+                this.dgVMBadgeLayoutDisplay.AutoResizeRows();
             }
             catch (Exception exception)
             {

@@ -15,6 +15,26 @@ namespace VM_100.Tests
         // the test host starts elsewhere, so the tests use the folder the build copies into.
         private static readonly string Start = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
 
+        // Answers the message boxes the code shows meanwhile, as a user would, and counts them.
+        private sealed class MessageBoxAnswer : IDisposable
+        {
+            private readonly System.Windows.Forms.Timer m_Timer = new System.Windows.Forms.Timer();
+            public int Count;
+
+            public MessageBoxAnswer(DialogResult answer)
+            {
+                m_Timer.Interval = 50;
+                m_Timer.Tick += delegate
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.DialogResult == DialogResult.None);
+                    if (box != null) { Count++; box.DialogResult = answer; }
+                };
+                m_Timer.Start();
+            }
+
+            public void Dispose() { m_Timer.Dispose(); }
+        }
+
         private static bool IsInk(Color c)
         {
             return c.R < 128 && c.G < 128 && c.B < 128;
@@ -27,13 +47,18 @@ namespace VM_100.Tests
             return label.GetPixel((r.X + r.Width / 2) * 300 / 1440, (r.Y + r.Height / 2) * 300 / 1440);
         }
 
+        private static bool HasInk(Bitmap picture, Rectangle r)
+        {
+            for (int x = r.Left; x < r.Right; x++)
+                for (int y = r.Top; y < r.Bottom; y++)
+                    if (IsInk(picture.GetPixel(x, y))) return true;
+            return false;
+        }
+
         private static bool HasInk(Bitmap label, bpac.Document layout, string name)
         {
             Rectangle r = layout.GetObject(name).Bounds;
-            for (int x = r.Left * 300 / 1440; x < r.Right * 300 / 1440; x++)
-                for (int y = r.Top * 300 / 1440; y < r.Bottom * 300 / 1440; y++)
-                    if (IsInk(label.GetPixel(x, y))) return true;
-            return false;
+            return HasInk(label, Rectangle.FromLTRB(r.Left * 300 / 1440, r.Top * 300 / 1440, r.Right * 300 / 1440, r.Bottom * 300 / 1440));
         }
 
         [Fact]
@@ -82,7 +107,66 @@ namespace VM_100.Tests
             Assert.False(CPrinter.IsDriverInstalled("Another Printer", false));
             Assert.Equal(new[] { printer }, CPrinter.GetAllVM100SupportingPrinters());
         }
-    
+
+        [Fact]
+        public void LayoutSelectionListsTheShippedBadgesWithPreviews()
+        {
+            string badges = Start + @"\Template\Badge"; // CUtility.TEMPLATEPATH_BADGE beside the program
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            using (frmBadgeLayoutSelection form = new frmBadgeLayoutSelection(badges, Start + @"\User Layouts", "", 0, badges + @"\Name Badge\Visitor Badge.lbx"))
+            {
+                form.Show();
+                ComboBox folders = (ComboBox)form.Controls.Find("cboBadgeLayoutNames", true)[0];
+                DataGridViewCell cell = ((DataGridView)form.Controls.Find("dgVMBadgeLayoutDisplay", true)[0]).Rows[0].Cells[0];
+                Assert.Equal(0, answer.Count);
+                Assert.Equal(new object[] { "Name Badge" }, folders.Items.Cast<object>());
+                Assert.Equal("Visitor Badge.lbx", cell.Tag);
+                Assert.True(cell.Selected);
+                Assert.True(cell.Size.Width >= 210 && cell.Size.Height >= 160); // the grid shows the whole preview
+                // The layout's drawing fills the middle of the 210 x 160 preview.
+                Assert.True(HasInk((Bitmap)cell.Value, new Rectangle(10, 22, 190, 116)));
+            }
+        }
+
+        [Fact]
+        public void CameraViewTakesAPhotoThatLoads()
+        {
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            using (frmCameraView view = new frmCameraView())
+            {
+                view.Show();
+                ((Button)view.Controls.Find("btnCameraTakePhoto", true)[0]).PerformClick();
+                Assert.Equal(0, answer.Count);
+                using (Image photo = Image.FromFile(view.ImageName))
+                    Assert.Equal(new Size(320, 240), photo.Size);
+                File.Delete(view.ImageName);
+            }
+        }
+
+        [Fact]
+        public void CopyTemplateDBMakesANewDatabaseInANewFolder()
+        {
+            // The program copies the template from its start folder (the test host's folder here).
+            string template = Path.Combine(Application.StartupPath, CUtility.DBFILENAME);
+            bool standIn = !File.Exists(template);
+            if (standIn) File.WriteAllText(template, "template database");
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            try
+            {
+                using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+                {
+                    Assert.Equal(folder + @"\" + CUtility.INITIALDBFILE, CUtility.CopyTemplateDB(folder));
+                    Assert.Equal(1, answer.Count); // "create the folder?"
+                }
+                Assert.Equal(File.ReadAllBytes(template), File.ReadAllBytes(Path.Combine(folder, CUtility.INITIALDBFILE)));
+            }
+            finally
+            {
+                if (standIn) File.Delete(template);
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
+        }
+
         [Fact]
         public void RequiredFieldBorderPaintsOnTheWindow()
         {
