@@ -1,7 +1,7 @@
 -- The template database (VM100DB_Template.vmb) that CUtility.CopyTemplateDB copies to make each
 -- new database; the build makes it with: sqlite3 VM100DB_Template.vmb < VM100DB_Template.sql
 -- Text columns ignore case in = and LIKE; dates are text 'yyyy-MM-dd HH:mm:ss' (see
--- stubs/OleDb/JetSql.cs). UserRights: 1 administrator login, 2 reception login, 4 added to a
+-- stubs/OleDb/EngineSql.cs). UserRights: 1 administrator login, 2 reception login, 4 added to a
 -- host (kept at 0 for a host that only past appointments still name).
 
 CREATE TABLE [System] (

@@ -1,7 +1,7 @@
 // Stand-in for System.Data.OleDb's command, parameters and parameter type (see
-// OleDbConnection.cs). The command's SQL is translated by JetSql and run on the connection's
+// OleDbConnection.cs). The command's SQL is translated by EngineSql and run on the connection's
 // SQLite database; its parameters bind in order to the ? and @name marks of the SQL, whatever
-// their names. A query's rows are read whole into a DataTable (JetSql.Load), which
+// their names. A query's rows are read whole into a DataTable (EngineSql.Load), which
 // OleDbDataReader and OleDbDataAdapter hand on.
 using System.Collections.Generic;
 using Mono.Data.Sqlite;
@@ -81,16 +81,16 @@ namespace System.Data.OleDb
                 return Connection.ReadTextFile(CommandText);
             using (SqliteCommand command = Prepare())
             using (SqliteDataReader reader = command.ExecuteReader())
-                return JetSql.Load(reader);
+                return EngineSql.Load(reader);
         }
 
         private SqliteCommand Prepare()
         {
             if (Connection == null || Connection.Sqlite == null)
                 throw new InvalidOperationException("The command's connection is not open.");
-            SqliteCommand command = new SqliteCommand(JetSql.Translate(CommandText, Connection.DateColumns), Connection.Sqlite);
+            SqliteCommand command = new SqliteCommand(EngineSql.Translate(CommandText, Connection.DateColumns), Connection.Sqlite);
             for (int i = 0; i < m_Parameters.Count; i++)
-                command.Parameters.Add(new SqliteParameter("@p" + i, JetSql.ToStored(m_Parameters[i].Value)));
+                command.Parameters.Add(new SqliteParameter("@p" + i, EngineSql.ToStored(m_Parameters[i].Value)));
             return command;
         }
     }

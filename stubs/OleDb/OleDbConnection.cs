@@ -1,7 +1,7 @@
 // Stand-in for System.Data.OleDb's connection (Mono has no OleDb, and the database engine that
 // the connection string names is not on these machines). The connection string's Data Source
 // is the database file, opened as an SQLite database through Mono.Data.Sqlite; CData's SQL is
-// turned into SQLite's dialect by JetSql. Beside the database, a lock file (same name, extension
+// turned into SQLite's dialect by EngineSql. Beside the database, a lock file (same name, extension
 // .ldb) lists one line for each machine that has it open: a line is added on Open and removed on
 // Close, and GetOleDbSchemaTable with the user-roster GUID returns those lines.
 // When Extended Properties begin with Text, Data Source is a folder of comma-delimited files, and
@@ -27,7 +27,7 @@ namespace System.Data.OleDb
 
         static OleDbConnection()
         {
-            JetSql.RegisterFunctions();
+            EngineSql.RegisterFunctions();
         }
 
         public OleDbConnection(string connectionString)

@@ -7,12 +7,12 @@
 //   @@IDENTITY             -> last_insert_rowid() (this connection's last inserted id)
 //   a + 'text', 'text' + a -> a || 'text' (a + next to a text literal joins text)
 //   ? and @name            -> @p0, @p1, ... in order (OleDbCommand binds them in that order)
-//   StrComp, Format, IsNull, Len, Mid -> jet_strcomp, jet_format, jet_isnull, length, substr
+//   StrComp, Format, IsNull, Len, Mid -> sql_strcomp, sql_format, sql_isnull, length, substr
 //   iif, instr, trim, [bracketed] names and nested INNER JOIN (...) ON are SQLite's own.
 // Dates are stored as text 'yyyy-MM-dd HH:mm:ss', so that <=, >=, MIN, MAX and ORDER BY work
 // as dates: a value that INSERT or UPDATE SET gives a column declared as a date goes through
-// jet_date, which reads current-culture date text. Text columns are declared COLLATE NOCASE in
-// the database, so = and LIKE ignore case; jet_strcomp(a, b, 0) compares exactly.
+// sql_date, which reads current-culture date text. Text columns are declared COLLATE NOCASE in
+// the database, so = and LIKE ignore case; sql_strcomp(a, b, 0) compares exactly.
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text.RegularExpressions;
@@ -20,12 +20,12 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    internal static class JetSql
+    internal static class EngineSql
     {
         private static readonly Regex Token = new Regex("\\s+|'(?:[^']|'')*'|\\[[^\\]]*\\]|#[^#]*#|@@?\\w+|\\w+|<>|<=|>=|.", RegexOptions.Singleline);
         private static readonly Regex StoredDate = new Regex("^\\d{4}-\\d\\d-\\d\\d \\d\\d:\\d\\d:\\d\\d$");
         private static readonly Dictionary<string, string> Functions = new Dictionary<string, string> {
-            { "strcomp", "jet_strcomp" }, { "format", "jet_format" }, { "isnull", "jet_isnull" }, { "len", "length" }, { "mid", "substr" } };
+            { "strcomp", "sql_strcomp" }, { "format", "sql_format" }, { "isnull", "sql_isnull" }, { "len", "length" }, { "mid", "substr" } };
 
         internal static void RegisterFunctions()
         {
@@ -121,7 +121,7 @@ namespace System.Data.OleDb
 
         private static void Wrap(List<string> t, List<int> s, int first, int last)
         {
-            t[s[first]] = "jet_date(" + t[s[first]];
+            t[s[first]] = "sql_date(" + t[s[first]];
             t[s[last]] += ")";
         }
 
@@ -202,7 +202,7 @@ namespace System.Data.OleDb
         }
 
         /// <summary>StrComp(a, b, mode): -1, 0 or 1; mode 0 compares exactly, others ignore case.</summary>
-        [SqliteFunction(Name = "jet_strcomp", Arguments = 3, FuncType = FunctionType.Scalar)]
+        [SqliteFunction(Name = "sql_strcomp", Arguments = 3, FuncType = FunctionType.Scalar)]
         private class StrCompFunction : SqliteFunction
         {
             public override object Invoke(object[] args)
@@ -215,7 +215,7 @@ namespace System.Data.OleDb
         }
 
         /// <summary>Format(number, pattern) with .NET's number pattern, e.g. 7 and '000' give 007.</summary>
-        [SqliteFunction(Name = "jet_format", Arguments = 2, FuncType = FunctionType.Scalar)]
+        [SqliteFunction(Name = "sql_format", Arguments = 2, FuncType = FunctionType.Scalar)]
         private class FormatFunction : SqliteFunction
         {
             public override object Invoke(object[] args)
@@ -227,7 +227,7 @@ namespace System.Data.OleDb
             }
         }
 
-        [SqliteFunction(Name = "jet_isnull", Arguments = 1, FuncType = FunctionType.Scalar)]
+        [SqliteFunction(Name = "sql_isnull", Arguments = 1, FuncType = FunctionType.Scalar)]
         private class IsNullFunction : SqliteFunction
         {
             public override object Invoke(object[] args)
@@ -237,7 +237,7 @@ namespace System.Data.OleDb
         }
 
         /// <summary>Date text of the current culture (or a stored date) as a stored date.</summary>
-        [SqliteFunction(Name = "jet_date", Arguments = 1, FuncType = FunctionType.Scalar)]
+        [SqliteFunction(Name = "sql_date", Arguments = 1, FuncType = FunctionType.Scalar)]
         private class DateFunction : SqliteFunction
         {
             public override object Invoke(object[] args)
