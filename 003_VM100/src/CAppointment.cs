@@ -70,7 +70,6 @@ namespace VM_100
 			{
 				CVisitor visitor = new CVisitor(m_DataObject);
 				
-				//Add a text for ' and voice versa.
 				currentAppointment = this.ValidateText(currentAppointment);
 
 				int visitorID = visitor.GetVisitorID(currentAppointment.Visitor, true);
@@ -93,20 +92,7 @@ namespace VM_100
 		{
 			try
 			{
-				currentAppointment.Visitor.Title = currentAppointment.Visitor.Title.Replace("'","''");
-				currentAppointment.Visitor.FirstName = currentAppointment.Visitor.FirstName.Replace("'","''");
-				currentAppointment.Visitor.LastName = currentAppointment.Visitor.LastName.Replace("'","''");
 				currentAppointment.Visitor.FullName = m_DataObject.SystemTable.GetFullName(currentAppointment.Visitor.FirstName, currentAppointment.Visitor.LastName);
-				currentAppointment.Visitor.Company = currentAppointment.Visitor.Company.Replace("'","''");
-				currentAppointment.Visitor.ProofOfID = currentAppointment.Visitor.ProofOfID.Replace("'","''");
-				currentAppointment.Destination = currentAppointment.Destination.Replace("'","''");
-				currentAppointment.Message = currentAppointment.Message.Replace("'","''");
-				currentAppointment.Host.FirstName = currentAppointment.Host.FirstName.Replace("'","''");
-				currentAppointment.Host.LastName = currentAppointment.Host.LastName.Replace("'","''");
-				currentAppointment.Host.Organization1 = currentAppointment.Host.Organization1.Replace("'","''");
-				currentAppointment.Host.Organization2 = currentAppointment.Host.Organization2.Replace("'","''");
-				currentAppointment.Host.PhoneNumber1 = currentAppointment.Host.PhoneNumber1.Replace("'","''");
-				currentAppointment.Host.PhoneNumber2 = currentAppointment.Host.PhoneNumber2.Replace("'","''");
 
 				return currentAppointment;
 			}
@@ -123,7 +109,6 @@ namespace VM_100
 			{
 				CVisitor visitor = new CVisitor(m_DataObject);
 				
-				//Add a text for ' and voice versa.
 				currentAppointment = this.ValidateText(currentAppointment);
 				
 				int visitorID = visitor.GetVisitorID(currentAppointment.Visitor, true);
@@ -158,7 +143,7 @@ namespace VM_100
 		{
 			try
 			{
-				m_DataObject.UpdateAppointmentColumn("CarParkPass", CarNumber.Replace("'","''"), appointmentID);
+				m_DataObject.UpdateAppointmentColumn("CarParkPass", CarNumber, appointmentID);
 			}
 			catch (Exception ex)
 			{

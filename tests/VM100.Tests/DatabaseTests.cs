@@ -138,7 +138,7 @@ namespace VM_100.Tests
         public void AppointmentsAreListedPerFilter()
         {
             int host = AddHost("Ann", "Lee", "Sales", "");
-            int[] appointments = { Reserve(host, "Cy", "Reserved"), Reserve(host, "Di", "OnSite"), Reserve(host, "Ed", "Gone") };
+            int[] appointments = { Reserve(host, "Cy", "O'Brien"), Reserve(host, "Di", "OnSite"), Reserve(host, "Ed", "Gone") };
             m_Appointments.SignIn(appointments[1]);
             m_Appointments.UpdateBadgeNumber(7, appointments[1]);
             Visit(appointments[2], 0);
@@ -153,6 +153,7 @@ namespace VM_100.Tests
                 Assert.Equal(all["FullName"], grid[Res("grdAppColName")]);
                 Assert.Equal("Ann Lee", grid[Res("grdAppColHostName")]);
             }
+            Assert.Equal("Cy O'Brien", m_Appointments.GetAllAppointmentList(0).Tables["Appointments"].Rows[0]["FullName"]);
             Assert.Equal("007", m_Appointments.GetAppointmentList(1).Tables["Appointment"].Rows[0][Res("grdAppColBadgeID")]);
         }
 
