@@ -146,10 +146,11 @@ namespace VM_100.Tests
         [Fact]
         public void CopyTemplateDBMakesANewDatabaseInANewFolder()
         {
-            // The program copies the template from its start folder (the test host's folder here).
+            // The program copies the template from its start folder: in a test run the test host's
+            // folder, where the build-made template is put for this test only.
             string template = Path.Combine(Application.StartupPath, CUtility.DBFILENAME);
             bool standIn = !File.Exists(template);
-            if (standIn) File.WriteAllText(template, "template database");
+            if (standIn) File.Copy(Path.Combine(Start, CUtility.DBFILENAME), template);
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             try
             {
