@@ -68,7 +68,7 @@ namespace VM_100
             this.MinimizeBox = false;
             this.Name = "frmBadgePreview";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "frmBadgePreview";
             this.Load += new System.EventHandler(this.frmBadgePreview_Load);
             ((System.ComponentModel.ISupportInitialize)(this.picBadgePreview)).EndInit();

@@ -53,7 +53,7 @@ namespace VM_100
             this.MinimizeBox = false;
             this.Name = "frmHelpDialog";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "frmHelpDialog";
             this.Load += new System.EventHandler(this.frmHelpDialog_Load);
             this.ResumeLayout(false);

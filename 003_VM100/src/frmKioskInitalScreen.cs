@@ -63,9 +63,9 @@ namespace VM_100
                     txtKioskSearch.StartBlinking();
                     return;
                 }
-                AddFoundRows(m_AppointmentObject.GetAllAppointmentList(CUtility.APPOINTMENT_STATUS_RESERVED), name, true, "cboRecepAppItemReservation");
+                AddFoundRows(m_AppointmentObject.GetAllAppointmentList(CUtility.APPOINTMENT_STATUS_RESERVED), name, true, "msgKioskReserved");
                 m_OnSiteList = m_AppointmentObject.GetAllAppointmentList(CUtility.APPOINTMENT_STATUS_SIGNIN);
-                AddFoundRows(m_OnSiteList, name, false, "cboRecepAppItemCurrent");
+                AddFoundRows(m_OnSiteList, name, false, "msgKioskOnSite");
                 if (m_FoundRows.Count == 0)
                 {
                     lblKioskStatus.Text = CUtility.GetResourceString("msgKioskNotFound");
@@ -149,7 +149,7 @@ namespace VM_100
                 badge.UnInitTemplate();
                 m_AppointmentObject.SignIn(appointment.AppointmentID);
                 txtKioskSearch.Text = txtKioskSearch.DefaultText;
-                ClearSearch(CUtility.GetResourceString("msgRecpSignInComplete"));
+                ClearSearch(CUtility.GetResourceString("msgKioskSignedIn"));
             }
             catch (Exception ex)
             {
@@ -164,7 +164,7 @@ namespace VM_100
                 DataRow row = (DataRow)m_FoundRows[lstKioskVisitors.SelectedIndex];
                 m_AppointmentObject.SignOut(Convert.ToInt32(row["AppointmentID"]));
                 txtKioskSearch.Text = txtKioskSearch.DefaultText;
-                ClearSearch(CUtility.GetResourceString("msgRecpSignOut"));
+                ClearSearch(CUtility.GetResourceString("msgKioskSignedOut"));
             }
             catch (Exception ex)
             {

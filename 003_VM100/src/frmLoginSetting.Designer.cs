@@ -40,6 +40,7 @@ namespace VM_100
             this.dgvLoginSetting.AllowUserToAddRows = false;
             this.dgvLoginSetting.AllowUserToDeleteRows = false;
             this.dgvLoginSetting.AllowUserToResizeRows = false;
+            this.dgvLoginSetting.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dgvLoginSetting.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgvLoginSetting.Location = new System.Drawing.Point(12, 32);
             this.dgvLoginSetting.MultiSelect = false;

@@ -163,9 +163,11 @@ namespace System.Data.OleDb
             for (int i = 0; i < declared.Length; i++)
             {
                 Type type = ColumnType(declared[i], rows, i);
-                string name = reader.GetName(i);
+                // SQLite numbers a name that a nested join holds twice ("UserID:1"); the engine does not.
+                string given = Regex.Replace(reader.GetName(i), ":\\d+$", "");
+                string name = given;
                 for (int n = 1; table.Columns.Contains(name); n++)
-                    name = reader.GetName(i) + n;
+                    name = given + n;
                 table.Columns.Add(name, type);
                 foreach (object[] row in rows)
                     if (!(row[i] is DBNull) && row[i].GetType() != type)

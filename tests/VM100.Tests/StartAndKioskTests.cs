@@ -17,9 +17,25 @@ namespace VM_100.Tests
         private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "vm100-" + Guid.NewGuid().ToString("N"));
         private readonly string[] m_Saved = { Read("Path\\", "DatabaseName"), Read("Login\\", "LastLoginName"), Read("Login\\", "LastLoginMode") };
         private CData m_Data;
+        // Closes a dialog that nobody answers, so that a failing test ends instead of hanging.
+        private readonly Timer m_Guard = new Timer();
+
+        public StartAndKioskTests()
+        {
+            Directory.CreateDirectory(m_Folder);
+            m_Guard.Interval = 5000;
+            m_Guard.Tick += delegate
+            {
+                foreach (Form dialog in new System.Collections.ArrayList(Application.OpenForms))
+                    if (dialog.Modal)
+                        dialog.Close();
+            };
+            m_Guard.Start();
+        }
 
         public void Dispose()
         {
+            m_Guard.Dispose();
             if (m_Data != null)
                 m_Data.Disconnect();
             Write("Path\\", "DatabaseName", m_Saved[0]);
@@ -41,7 +57,8 @@ namespace VM_100.Tests
         /// <summary>A new database with an administrator "admin" / "secret1", its path stored.</summary>
         private CData NewDatabase()
         {
-            string path = CUtility.CopyTemplateDB(m_Folder);
+            string path = Path.Combine(m_Folder, CUtility.INITIALDBFILE);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CUtility.DBFILENAME), path);
             Write("Path\\", "DatabaseName", path);
             m_Data = new CData(path);
             m_Data.ConnectDB();
@@ -90,6 +107,11 @@ namespace VM_100.Tests
         [Fact]
         public void FirstDatabaseIsMadeInTheChosenFolderAndTheFirstAdministratorRegistered()
         {
+            // CopyTemplateDB copies from the program's folder, in a test run the test host's.
+            string template = Path.Combine(Application.StartupPath, CUtility.DBFILENAME);
+            bool standIn = !File.Exists(template);
+            if (standIn)
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CUtility.DBFILENAME), template);
             using (frmInitialActivation start = new frmInitialActivation(0))
             {
                 start.Show();
@@ -97,7 +119,9 @@ namespace VM_100.Tests
                 Answer(loginEdit => Register(loginEdit, "admin", "secret1", 0));
                 Find<Button>(start, "btnInitActSetDB").PerformClick();
 
-                string path = Path.Combine(m_Folder, CUtility.INITIALDBFILE);
+                if (standIn)
+                    File.Delete(template);
+                string path = m_Folder + @"\" + CUtility.INITIALDBFILE;
                 Assert.True(File.Exists(path));
                 Assert.Equal(path, CRegistry.DatabasePath);
                 Assert.True(frmInitialActivation.IsDBModified);
@@ -166,7 +190,7 @@ namespace VM_100.Tests
                 list.CurrentCell = list.Rows[1].Cells[1];
                 Answer(message => ClickText(message, "Yes"));
                 Find<Button>(setting, "btnLoginSettingDelete").PerformClick();
-                Assert.Equal(1, list.Rows.Count);
+                Assert.Single(list.Rows);
                 Assert.False(users.IsUserPresent(2, "desk"));
             }
         }
@@ -198,7 +222,7 @@ namespace VM_100.Tests
                 kiosk.Show();
                 Find<TextBox>(kiosk, "txtKioskSearch").Text = "smith";
                 Find<Button>(kiosk, "btnKioskSearch").PerformClick();
-                Assert.Equal(1, Find<ListBox>(kiosk, "lstKioskVisitors").Items.Count);
+                Assert.Single(Find<ListBox>(kiosk, "lstKioskVisitors").Items);
                 Find<Button>(kiosk, "btnKioskSignIn").PerformClick();
             }
 
