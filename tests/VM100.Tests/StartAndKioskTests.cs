@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -215,7 +216,7 @@ namespace VM_100.Tests
             CAppointment appointments = new CAppointment(data);
             int appointmentID = appointments.CreateNewAppointment(appointment);
             Directory.CreateDirectory(bpac.Document.PrintFolder);
-            int printed = Directory.GetFiles(bpac.Document.PrintFolder, "*.png").Length;
+            string[] before = Directory.GetFiles(bpac.Document.PrintFolder);
 
             using (frmKioskInitalScreen kiosk = new frmKioskInitalScreen(data))
             {
@@ -226,7 +227,8 @@ namespace VM_100.Tests
                 Find<Button>(kiosk, "btnKioskSignIn").PerformClick();
             }
 
-            Assert.Equal(printed + 1, Directory.GetFiles(bpac.Document.PrintFolder, "*.png").Length);
+            string printed = Assert.Single(Directory.GetFiles(bpac.Document.PrintFolder).Except(before));
+            File.Delete(printed);
             DataRow signedIn = appointments.GetAllAppointmentList(CUtility.APPOINTMENT_STATUS_SIGNIN).Tables["Appointments"].Select("AppointmentID = " + appointmentID)[0];
             Assert.True(Convert.ToInt32(signedIn["BadgeID"]) > 0);
         }
