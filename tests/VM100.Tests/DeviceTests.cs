@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using AdvancedControls;
 using Xunit;
+using static VM_100.Tests.Ui;
 
 namespace VM_100.Tests
 {
@@ -14,26 +15,6 @@ namespace VM_100.Tests
         // The program's folder as the program's own paths (Application.StartupPath + @"\...") give it;
         // the test host starts elsewhere, so the tests use the folder the build copies into.
         private static readonly string Start = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
-
-        // Answers the message boxes the code shows meanwhile, as a user would, and counts them.
-        private sealed class MessageBoxAnswer : IDisposable
-        {
-            private readonly System.Windows.Forms.Timer m_Timer = new System.Windows.Forms.Timer();
-            public int Count;
-
-            public MessageBoxAnswer(DialogResult answer)
-            {
-                m_Timer.Interval = 50;
-                m_Timer.Tick += delegate
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.DialogResult == DialogResult.None);
-                    if (box != null) { Count++; box.DialogResult = answer; }
-                };
-                m_Timer.Start();
-            }
-
-            public void Dispose() { m_Timer.Dispose(); }
-        }
 
         private static bool IsInk(Color c)
         {
@@ -140,31 +121,6 @@ namespace VM_100.Tests
                 using (Image photo = Image.FromFile(view.ImageName))
                     Assert.Equal(new Size(320, 240), photo.Size);
                 File.Delete(view.ImageName);
-            }
-        }
-
-        [Fact]
-        public void CopyTemplateDBMakesANewDatabaseInANewFolder()
-        {
-            // The program copies the template from its start folder: in a test run the test host's
-            // folder, where the build-made template is put for this test only.
-            string template = Path.Combine(Application.StartupPath, CUtility.DBFILENAME);
-            bool standIn = !File.Exists(template);
-            if (standIn) File.Copy(Path.Combine(Start, CUtility.DBFILENAME), template);
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            try
-            {
-                using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
-                {
-                    Assert.Equal(folder + @"\" + CUtility.INITIALDBFILE, CUtility.CopyTemplateDB(folder));
-                    Assert.Equal(1, answer.Count); // "create the folder?"
-                }
-                Assert.Equal(File.ReadAllBytes(template), File.ReadAllBytes(Path.Combine(folder, CUtility.INITIALDBFILE)));
-            }
-            finally
-            {
-                if (standIn) File.Delete(template);
-                if (Directory.Exists(folder)) Directory.Delete(folder, true);
             }
         }
 

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
+using static VM_100.Tests.Ui;
 
 namespace VM_100.Tests
 {
@@ -68,35 +69,6 @@ namespace VM_100.Tests
             return m_Data;
         }
 
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
-        /// <summary>Answers the next dialog that opens (a form or a message box) while a click runs.</summary>
-        private static void Answer(Action<Form> answer)
-        {
-            int open = Application.OpenForms.Count;
-            Timer timer = new Timer();
-            timer.Interval = 50;
-            timer.Tick += delegate
-            {
-                if (Application.OpenForms.Count > open)
-                {
-                    timer.Stop();
-                    answer(Application.OpenForms[Application.OpenForms.Count - 1]);
-                }
-            };
-            timer.Start();
-        }
-
-        private static void ClickText(Form dialog, string text)
-        {
-            foreach (Control control in dialog.Controls)
-                if (control is Button && control.Text == text)
-                    ((Button)control).PerformClick();
-        }
-
         private static void Register(Form loginEdit, string loginID, string password, int authority)
         {
             Find<TextBox>(loginEdit, "txtBoxLoginRegUserID").Text = loginID;
@@ -108,11 +80,11 @@ namespace VM_100.Tests
         [Fact]
         public void FirstDatabaseIsMadeInTheChosenFolderAndTheFirstAdministratorRegistered()
         {
-            // CopyTemplateDB copies from the program's folder, in a test run the test host's.
+            // CopyTemplateDB copies from the program's folder, in a test run the test host's, where
+            // the build-made template is put (and left, as other test runs may use it).
             string template = Path.Combine(Application.StartupPath, CUtility.DBFILENAME);
-            bool standIn = !File.Exists(template);
-            if (standIn)
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CUtility.DBFILENAME), template);
+            if (!File.Exists(template))
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CUtility.DBFILENAME), template, true);
             using (frmInitialActivation start = new frmInitialActivation(0))
             {
                 start.Show();
@@ -120,8 +92,6 @@ namespace VM_100.Tests
                 Answer(loginEdit => Register(loginEdit, "admin", "secret1", 0));
                 Find<Button>(start, "btnInitActSetDB").PerformClick();
 
-                if (standIn)
-                    File.Delete(template);
                 string path = m_Folder + @"\" + CUtility.INITIALDBFILE;
                 Assert.True(File.Exists(path));
                 Assert.Equal(path, CRegistry.DatabasePath);
