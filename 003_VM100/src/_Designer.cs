@@ -383,7 +383,7 @@ namespace VM_100
             this.tblHeader.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tblHeader.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tblHeader.Controls.Add(this.lblVisitorDataList, 0, 0);
-            this.tblHeader.Controls.Add(this.btnVisitorEmergencyReport, 2, 0);
+            this.tblHeader.Controls.Add(this.btnVisitorEmergencyReport, 1, 0);
             this.tblHeader.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblHeader.Location = new System.Drawing.Point(5, 5);
             this.tblHeader.Margin = new System.Windows.Forms.Padding(0);
@@ -419,7 +419,7 @@ namespace VM_100
             this.btnVisitorEmergencyReport.Location = new System.Drawing.Point(833, 1);
             this.btnVisitorEmergencyReport.Margin = new System.Windows.Forms.Padding(0, 0, 10, 0);
             this.btnVisitorEmergencyReport.Name = "btnVisitorEmergencyReport";
-            this.btnVisitorEmergencyReport.Size = new System.Drawing.Size(145, 21);
+            this.btnVisitorEmergencyReport.Size = new System.Drawing.Size(145, 22);
             this.btnVisitorEmergencyReport.TabIndex = 1;
             this.btnVisitorEmergencyReport.Text = "Emergency Report";
             this.btnVisitorEmergencyReport.UseVisualStyleBackColor = false;

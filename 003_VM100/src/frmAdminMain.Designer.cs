@@ -142,7 +142,7 @@ namespace VM_100
             this.btnAdminEmergencyReport.Location = new System.Drawing.Point(297, 3);
             this.btnAdminEmergencyReport.Margin = new System.Windows.Forms.Padding(0, 0, 10, 0);
             this.btnAdminEmergencyReport.Name = "btnAdminEmergencyReport";
-            this.btnAdminEmergencyReport.Size = new System.Drawing.Size(135, 21);
+            this.btnAdminEmergencyReport.Size = new System.Drawing.Size(135, 22);
             this.btnAdminEmergencyReport.TabIndex = 6;
             this.btnAdminEmergencyReport.Text = "Emergency Report1";
             this.btnAdminEmergencyReport.UseVisualStyleBackColor = true;

@@ -304,7 +304,7 @@ namespace VM_100
             this.tplHeader.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tplHeader.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tplHeader.Controls.Add(this.lblHostDataList, 0, 0);
-            this.tplHeader.Controls.Add(this.btnHostEmergencyReport, 2, 0);
+            this.tplHeader.Controls.Add(this.btnHostEmergencyReport, 1, 0);
             this.tplHeader.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tplHeader.Location = new System.Drawing.Point(3, 3);
             this.tplHeader.Name = "tplHeader";
@@ -339,7 +339,7 @@ namespace VM_100
             this.btnHostEmergencyReport.Location = new System.Drawing.Point(836, 3);
             this.btnHostEmergencyReport.Margin = new System.Windows.Forms.Padding(0, 0, 10, 0);
             this.btnHostEmergencyReport.Name = "btnHostEmergencyReport";
-            this.btnHostEmergencyReport.Size = new System.Drawing.Size(145, 21);
+            this.btnHostEmergencyReport.Size = new System.Drawing.Size(145, 22);
             this.btnHostEmergencyReport.TabIndex = 1;
             this.btnHostEmergencyReport.Text = "Emergency Report";
             this.btnHostEmergencyReport.UseVisualStyleBackColor = false;

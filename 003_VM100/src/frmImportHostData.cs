@@ -388,7 +388,7 @@ namespace VM_100
 			this.tableLayoutPanel6.Controls.Add(this.grdImportMIFOriginalFile, 0, 5);
 			this.tableLayoutPanel6.Controls.Add(this.lblImportMIFDescription, 0, 1);
 			this.tableLayoutPanel6.Controls.Add(this.lblImportMIFMapFields, 0, 2);
-			this.tableLayoutPanel6.Controls.Add(this.lblImportMIFOriginalFile, 0, 3);
+			this.tableLayoutPanel6.Controls.Add(this.lblImportMIFOriginalFile, 0, 4);
 			this.tableLayoutPanel6.Controls.Add(this.grdImportMIFMapFields, 0, 3);
 			this.tableLayoutPanel6.Controls.Add(this.lblImportMIFText, 0, 0);
 			this.tableLayoutPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -760,12 +760,12 @@ namespace VM_100
                     comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
                     // 'Get current column
                     DataGridView dgrid = (DataGridView)sender;
-                    // Records which mapping column is being edited, so the committed combo
-                    // selection fills that column. With no selected cell it falls back to column
-                    // 0.
-                    if (dgrid.SelectedCells.Count > 0)
+                    // Records which mapping column is being edited (the current cell: Mono
+                    // selects it only after this event), so the committed combo selection fills
+                    // that column. With no current cell it falls back to column 0.
+                    if (dgrid.CurrentCell != null)
                     {
-                        m_SelectedColumn = dgrid.SelectedCells[0].ColumnIndex;
+                        m_SelectedColumn = dgrid.CurrentCell.ColumnIndex;
                     }
                     else
                     {
@@ -876,10 +876,10 @@ namespace VM_100
 				// With 5 data rows the grid gets 5 + 1 = 6 rows. FillDataGridRows depends on this
 				// offset.
 				this.grdImportMIFMapFields.Rows.Add(1);
-				// Cells are assigned by column name, so the FirstName and LastName combos land
-				// correctly even though the LastName column was added first.
-				this.grdImportMIFMapFields.Rows[0].Cells["FirstName"] = firstNameComboBoxCell;
+				// Cells are assigned in column order (LastName was added first): Mono's cell
+				// collection inserts the assigned cell, moving the cells after it one column on.
 				this.grdImportMIFMapFields.Rows[0].Cells["LastName"] = lastNameComboBoxCell;
+				this.grdImportMIFMapFields.Rows[0].Cells["FirstName"] = firstNameComboBoxCell;
 				this.grdImportMIFMapFields.Rows[0].Cells["Organization1"] = organization1ComboBoxCell;
 				this.grdImportMIFMapFields.Rows[0].Cells["Organization2"] = organization2ComboBoxCell;
 				this.grdImportMIFMapFields.Rows[0].Cells["PhoneNumber1"] = phoneNumber1ComboBoxCell;
@@ -1146,33 +1146,32 @@ namespace VM_100
 							if (CheckNoneValue(grdImportMIFMapFields.Rows[0].Cells["FirstName"].Value.ToString()))
 							{
 								// The selected combo text is a source column name, so it indexes
-								// the CSV row directly. Single quotes are doubled, e.g. O'Neil
-								// becomes O''Neil.
-								tempRow[CUtility.GetResourceString("grdHostColFirstName")] = row[grdImportMIFMapFields.Rows[0].Cells["FirstName"].Value.ToString()].ToString().Replace("'", "''");
+								// the CSV row directly.
+								tempRow[CUtility.GetResourceString("grdHostColFirstName")] = row[grdImportMIFMapFields.Rows[0].Cells["FirstName"].Value.ToString()].ToString();
 							}
 							if (CheckNoneValue(grdImportMIFMapFields.Rows[0].Cells["LastName"].Value.ToString()))
 							{
-								tempRow[CUtility.GetResourceString("grdHostColLastName")] = row[grdImportMIFMapFields.Rows[0].Cells["LastName"].Value.ToString()].ToString().Replace("'", "''");
+								tempRow[CUtility.GetResourceString("grdHostColLastName")] = row[grdImportMIFMapFields.Rows[0].Cells["LastName"].Value.ToString()].ToString();
 							}
 							if (CheckNoneValue(grdImportMIFMapFields.Rows[0].Cells["Organization1"].Value.ToString()))
 							{
-								tempRow[CUtility.GetResourceString("grdHostColOrg1")] = row[grdImportMIFMapFields.Rows[0].Cells["Organization1"].Value.ToString()].ToString().Replace("'", "''");
+								tempRow[CUtility.GetResourceString("grdHostColOrg1")] = row[grdImportMIFMapFields.Rows[0].Cells["Organization1"].Value.ToString()].ToString();
 							}
 							if (CheckNoneValue(grdImportMIFMapFields.Rows[0].Cells["Organization2"].Value.ToString()))
 							{
-								tempRow[CUtility.GetResourceString("grdHostColOrg2")] = row[grdImportMIFMapFields.Rows[0].Cells["Organization2"].Value.ToString()].ToString().Replace("'", "''");;
+								tempRow[CUtility.GetResourceString("grdHostColOrg2")] = row[grdImportMIFMapFields.Rows[0].Cells["Organization2"].Value.ToString()].ToString();
 							}
 							if (CheckNoneValue(grdImportMIFMapFields.Rows[0].Cells["PhoneNumber1"].Value.ToString()))
 							{
-								tempRow[CUtility.GetResourceString("grdHostColPh1")] = row[grdImportMIFMapFields.Rows[0].Cells["PhoneNumber1"].Value.ToString()].ToString().Replace("'", "''");
+								tempRow[CUtility.GetResourceString("grdHostColPh1")] = row[grdImportMIFMapFields.Rows[0].Cells["PhoneNumber1"].Value.ToString()].ToString();
 							}
 							if (CheckNoneValue(grdImportMIFMapFields.Rows[0].Cells["PhoneNumber2"].Value.ToString()))
 							{
-								tempRow[CUtility.GetResourceString("grdHostColPh2")] = row[grdImportMIFMapFields.Rows[0].Cells["PhoneNumber2"].Value.ToString()].ToString().Replace("'", "''");
+								tempRow[CUtility.GetResourceString("grdHostColPh2")] = row[grdImportMIFMapFields.Rows[0].Cells["PhoneNumber2"].Value.ToString()].ToString();
 							}
 							if (CheckNoneValue(grdImportMIFMapFields.Rows[0].Cells["Email"].Value.ToString()))
 							{
-								tempRow[CUtility.GetResourceString("grdHostColEmail")] = row[grdImportMIFMapFields.Rows[0].Cells["Email"].Value.ToString()].ToString().Replace("'", "''");
+								tempRow[CUtility.GetResourceString("grdHostColEmail")] = row[grdImportMIFMapFields.Rows[0].Cells["Email"].Value.ToString()].ToString();
 							}
 							myDataTable.Rows.Add(tempRow);
 						}

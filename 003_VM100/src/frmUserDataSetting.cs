@@ -228,15 +228,13 @@ namespace VM_100
         {
             try
             {
-                // Apostrophes are doubled, so after this call m_SelectedUser holds escaped text:
-                // "O'Neil" becomes "O''Neil".
-                selectedUser.FirstName = this.txtUDSFirstName.Text.Replace("'", "''");
-                selectedUser.LastName = this.txtUDSLastName.Text.Replace("'", "''");
-                selectedUser.Organization1 = cboUDSOrg1.Text.Replace("'", "''");
-                selectedUser.Organization2 = cboUDSOrg2.Text.Replace("'", "''");
-                selectedUser.PhoneNumber1 = cboUDSPh1.Text.Replace("'", "''");
-                selectedUser.PhoneNumber2 = cboUDSPh2.Text.Replace("'", "''");
-                selectedUser.Email1 = cboUDSEmail.Text.Replace("'", "''");
+                selectedUser.FirstName = this.txtUDSFirstName.Text;
+                selectedUser.LastName = this.txtUDSLastName.Text;
+                selectedUser.Organization1 = cboUDSOrg1.Text;
+                selectedUser.Organization2 = cboUDSOrg2.Text;
+                selectedUser.PhoneNumber1 = cboUDSPh1.Text;
+                selectedUser.PhoneNumber2 = cboUDSPh2.Text;
+                selectedUser.Email1 = cboUDSEmail.Text;
             }
             catch (Exception ex)
             {
