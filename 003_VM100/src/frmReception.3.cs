@@ -701,11 +701,9 @@ namespace VM_100
 					int userRights = 4, adminAdded = 1;
 
 					User user = default(User);
-					// Single quotes are doubled, so the user fields are built as filter-string
-					// literals for the lookups that follow.
-					user.FullName = txtRecpHostName.Text.Replace("'", "''");
-					user.Organization = txtRecpHostOrg.Text.Replace("'", "''");
-					user.PhoneNumber = txtRecpHostPhone.Text.Replace("'", "''");
+					user.FullName = txtRecpHostName.Text;
+					user.Organization = txtRecpHostOrg.Text;
+					user.PhoneNumber = txtRecpHostPhone.Text;
 					// caps to normal text
 					m_DataObject.GetUserFNLN(user.FullName, out user.FirstName, out user.LastName);
 					m_DataObject.GetUserOrgPhone(user.Organization, out user.Organization1, out user.Organization2);
@@ -840,9 +838,9 @@ namespace VM_100
 							{
 								CUser hostClassAdding = new CUser(m_DataObject);
 								User addingUser = default(User);
-								addingUser.FullName = txtRecpHostName.Text.Replace("'", "''");
-								addingUser.Organization = txtRecpHostOrg.Text.Replace("'", "''");
-								addingUser.PhoneNumber = txtRecpHostPhone.Text.Replace("'", "''");
+								addingUser.FullName = txtRecpHostName.Text;
+								addingUser.Organization = txtRecpHostOrg.Text;
+								addingUser.PhoneNumber = txtRecpHostPhone.Text;
 								// The new host is built again from the raw text boxes, without the
 								// first and last names resolved above.
 								txtHostID.Text = hostClassAdding.AddNewUser(addingUser).ToString();

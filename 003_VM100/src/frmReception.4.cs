@@ -234,9 +234,7 @@ namespace VM_100
         {
             try
             {
-                // Single quotes are doubled for the host lookup, e.g. a'b becomes a''b, the SQL
-                // string-literal escape.
-                UpdateHostDetails(txtRecpHostName.Text.Replace("'", "''"));
+                UpdateHostDetails(txtRecpHostName.Text);
 
                 Txtbox_TextChanged(sender, e);
                 if (!m_TextChanged)
