@@ -64,6 +64,8 @@ namespace AdvancedControls
         {
 
             InitializeComponent();
+            // A Custom format with no CustomFormat shows the short date on Windows but nothing under Mono.
+            this.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
         }
         protected override void Dispose(bool disposing)
         {
