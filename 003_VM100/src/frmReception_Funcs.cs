@@ -1073,10 +1073,11 @@ namespace VM_100
                     // suppress the completion prompt at the end.
                     continueWithAnotherBadge = ((appointmentDetail.BadgeID == 0 && this.cboRecpAppFilter.SelectedIndex == (int)VM_100.SIGN_STATUS.ONSITE && doWhat == 3) ? false : true);
 
-                    // An existing, unbadged appointment outside the reserved view keeps its ID.
-                    // Any other case, including all reserved rows, inserts a new appointment
-                    // before printing.
-                    if ((appointmentDetail.BadgeID == 0 && cboRecpAppFilter.SelectedIndex != (int)VM_100.SIGN_STATUS.RESERVED) || signinButton)
+                    // An existing, unbadged appointment outside the reserved view keeps its ID, and
+                    // so does a visitor on site (a reprint). Any other case, including all reserved
+                    // rows, inserts a new appointment before printing.
+                    if ((appointmentDetail.BadgeID == 0 && cboRecpAppFilter.SelectedIndex != (int)VM_100.SIGN_STATUS.RESERVED) || signinButton
+                        || cboRecpAppFilter.SelectedIndex == (int)VM_100.SIGN_STATUS.ONSITE)
                     {
                         appointmentID = appointmentDetail.AppointmentID;
                     }
