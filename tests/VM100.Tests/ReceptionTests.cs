@@ -160,7 +160,7 @@ namespace VM_100.Tests
             Assert.Equal(m_Ann, Convert.ToInt32(visitor["UserID"]));
             Assert.Equal(1, Convert.ToInt32(visitor["BadgeID"]));
             Get<ComboBox>("cboRecpAppFilter").SelectedIndex = 1;
-            Assert.Equal("John Smith", Assert.Single(Grid.Rows.Cast<DataGridViewRow>()).Cells[Res("grdAppColName")].Value);
+            Assert.Equal("John Smith", Assert.Single(Grid.Rows.Cast<DataGridViewRow>()).Cells[CUtility.GetResourceString("grdAppColName")].Value);
         }
 
         [Fact]
@@ -370,14 +370,9 @@ namespace VM_100.Tests
                 Find<Button>(help, "btnHelpOK").PerformClick();
             });
             Menu("mniHelpVersionInfoToolStripMenuItem");
-            Assert.Contains(Res("msgRecpCurrentToolVersion"), version);
+            Assert.Contains(CUtility.GetResourceString("msgRecpCurrentToolVersion"), version);
             Menu("mniFileLogOutToolStripMenuItem");
             Assert.Equal(DialogResult.OK, m_Form.DialogResult);
-        }
-
-        private static string Res(string key)
-        {
-            return CUtility.GetResourceString(key);
         }
     }
 }
