@@ -357,7 +357,7 @@ namespace VM_100
             this.btnRecpEmergency.Location = new System.Drawing.Point(777, 1);
             this.btnRecpEmergency.Margin = new System.Windows.Forms.Padding(0, 0, 10, 0);
             this.btnRecpEmergency.Name = "btnRecpEmergency";
-            this.btnRecpEmergency.Size = new System.Drawing.Size(145, 21);
+            this.btnRecpEmergency.Size = new System.Drawing.Size(145, 22);
             this.btnRecpEmergency.TabIndex = 1;
             this.btnRecpEmergency.Text = "Emergency Report";
             this.btnRecpEmergency.UseVisualStyleBackColor = true;
