@@ -199,12 +199,6 @@ namespace bpac
             m_Objects = new Objects();
         }
 
-        public Object GetObject(string name)
-        {
-            int index = m_Objects.GetIndexByName(name, 0);
-            return index < 0 ? null : m_Objects[index];
-        }
-
         public string GetMediaName()
         {
             return m_MediaName;

@@ -24,7 +24,7 @@ namespace VM_100.Tests
         // The colour of the label's pixel at the middle of the named object (a 300 dpi label).
         private static Color At(Bitmap label, bpac.Document layout, string name)
         {
-            Rectangle r = layout.GetObject(name).Bounds;
+            Rectangle r = layout.Objects[layout.Objects.GetIndexByName(name, 0)].Bounds;
             return label.GetPixel((r.X + r.Width / 2) * 300 / 1440, (r.Y + r.Height / 2) * 300 / 1440);
         }
 
@@ -38,7 +38,7 @@ namespace VM_100.Tests
 
         private static bool HasInk(Bitmap label, bpac.Document layout, string name)
         {
-            Rectangle r = layout.GetObject(name).Bounds;
+            Rectangle r = layout.Objects[layout.Objects.GetIndexByName(name, 0)].Bounds;
             return HasInk(label, Rectangle.FromLTRB(r.Left * 300 / 1440, r.Top * 300 / 1440, r.Right * 300 / 1440, r.Bottom * 300 / 1440));
         }
 
