@@ -20,24 +20,12 @@ namespace VM_100.Tests
         private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "vm100-admin-" + Guid.NewGuid().ToString("N"));
         private readonly string m_Saved = CRegistry.DatabasePath;
         private readonly CData m_Data;
-        // Closes a dialog that nobody answers, so that a failing test ends instead of hanging.
-        private readonly Timer m_Guard = new Timer();
+        private readonly Timer m_Guard = DialogGuard(20000);
 
         public AdminTests()
         {
-            m_Guard.Interval = 20000;
-            m_Guard.Tick += delegate
-            {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                    dialog.Close();
-            };
-            m_Guard.Start();
-            Directory.CreateDirectory(m_Folder);
-            string path = Path.Combine(m_Folder, CUtility.INITIALDBFILE);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CUtility.DBFILENAME), path);
-            SetPath(path);
-            m_Data = new CData(path);
-            m_Data.ConnectDB();
+            m_Data = NewDatabase(m_Folder);
+            SetPath(m_Data.DataBasePath);
             m_Data.SetSystemData("ActivationDate", DateTime.Today.ToString()); // as the program does at start
             m_Data.RefreshSystemData();
         }
@@ -115,12 +103,6 @@ namespace VM_100.Tests
             ClickText(dialog, "Save");
         }
 
-        private static void Menu(Form form, string menu, string item)
-        {
-            ToolStripMenuItem top = (ToolStripMenuItem)form.Controls.OfType<MenuStrip>().First().Items[menu];
-            top.DropDownItems[item].PerformClick();
-        }
-
         [Fact]
         public void VisitorDatabaseShowsAllPeriodsOrAPeriodWithHostsAndExportsTheShownRecords()
         {
@@ -143,7 +125,7 @@ namespace VM_100.Tests
                 Find<Button>(form, "btnVistorClose").Focus();
                 Assert.Equal("Lately", grid.Rows.Cast<DataGridViewRow>().Single().Cells[Res("grdVisitorColLastName")].Value);
                 Dialogs(save => PickFile(save, file));
-                Menu(form, "mnuFileToolStripMenuItem", "mniFileExportToolStripMenuItem");
+                Menu(form, "mniFileExportToolStripMenuItem");
             }
             string[] lines = File.ReadAllLines(file);
             Assert.Equal(2, lines.Length);
@@ -347,7 +329,7 @@ namespace VM_100.Tests
                     version = Find<Label>(help, "lblHelpVersion").Text;
                     Find<Button>(help, "btnHelpOK").PerformClick();
                 });
-                Menu(hosts, "mnuHelpToolStripMenuItem", "mniHostHelpVersionInfoToolStripMenuItem");
+                Menu(hosts, "mniHostHelpVersionInfoToolStripMenuItem");
             }
             Assert.StartsWith(Res("msgRecpCurrentToolVersion"), version);
             using (frmAdminMain admin = new frmAdminMain(m_Data))

@@ -18,11 +18,8 @@ namespace VM_100.Tests
 
         public DatabaseTests()
         {
-            Directory.CreateDirectory(m_Folder);
-            m_Database = Path.Combine(m_Folder, "VM100DB.vmb");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CUtility.DBFILENAME), m_Database);
-            m_Data = new CData(m_Database);
-            m_Data.ConnectDB();
+            m_Data = Ui.NewDatabase(m_Folder);
+            m_Database = m_Data.DataBasePath;
             m_Data.RefreshSystemData();
             m_Appointments = new CAppointment(m_Data);
         }

@@ -26,11 +26,7 @@ namespace VM_100.Tests
 
         public ReceptionTests()
         {
-            Directory.CreateDirectory(m_Folder);
-            string path = Path.Combine(m_Folder, CUtility.INITIALDBFILE);
-            File.Copy(Path.Combine(Start, CUtility.DBFILENAME), path);
-            m_Data = new CData(path);
-            m_Data.ConnectDB();
+            m_Data = NewDatabase(m_Folder);
             m_Data.SetSystemData("BadgeLayout", Path.Combine(Start, "Template/Badge/Name Badge/Visitor Badge.lbx"));
             m_Data.SetSystemData("ParkIDLayout", Path.Combine(Start, "Template/Parking Permit/Parking Permit/Parking Permit.lbx"));
             m_Data.SetSystemData("MessageTemplate", Path.Combine(Start, "Template/Message/Message.lbx"));
@@ -67,16 +63,6 @@ namespace VM_100.Tests
         private void Click(string name)
         {
             Get<Button>(name).PerformClick();
-        }
-
-        private void Menu(string name)
-        {
-            foreach (ToolStripMenuItem menu in Get<MenuStrip>("mnuReception").Items)
-                if (menu.DropDownItems.ContainsKey(name))
-                {
-                    menu.DropDownItems[name].PerformClick();
-                    return;
-                }
         }
 
         private DataGridView Grid
@@ -338,17 +324,17 @@ namespace VM_100.Tests
             TextBox last = Get<TextBox>("txtRecpVIFLastName"), first = Get<TextBox>("txtRecpVIFFirstName");
             last.Focus();
             last.Text = "Smith";
-            Menu("mniEditUndoToolStripMenuItem");
+            Menu(m_Form, "mniEditUndoToolStripMenuItem");
             Assert.Equal("", last.Text);
-            Menu("mniEditRedoToolStripMenuItem");
+            Menu(m_Form, "mniEditRedoToolStripMenuItem");
             Assert.Equal("Smith", last.Text);
-            Menu("mniEditSelectAllToolStripMenuItem");
+            Menu(m_Form, "mniEditSelectAllToolStripMenuItem");
             Assert.Equal(5, last.SelectionLength);
-            Menu("mniEditCopyToolStripMenuItem");
-            Menu("mniEditCutToolStripMenuItem");
+            Menu(m_Form, "mniEditCopyToolStripMenuItem");
+            Menu(m_Form, "mniEditCutToolStripMenuItem");
             Assert.Equal("", last.Text);
             first.Focus();
-            Menu("mniEditPasteToolStripMenuItem");
+            Menu(m_Form, "mniEditPasteToolStripMenuItem");
             Assert.Equal("Smith", first.Text);
         }
 
@@ -356,11 +342,11 @@ namespace VM_100.Tests
         public void FileAndHelpMenusBackUpReportShowTheVersionAndLogOut()
         {
             Show(0);
-            Menu("mniFileBackUpToolStripMenuItem");
+            Menu(m_Form, "mniFileBackUpToolStripMenuItem");
             Assert.Single(Directory.GetFiles(m_Folder, "*.bmb"));
             using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
             {
-                Menu("mniEmergencyReportToolStripMenuItem"); // two messages: no printer here; then the report
+                Menu(m_Form, "mniEmergencyReportToolStripMenuItem"); // two messages: no printer here; then the report
                 Assert.Equal(3, answer.Count);
             }
             string version = null;
@@ -369,9 +355,9 @@ namespace VM_100.Tests
                 version = Find<Label>(help, "lblHelpVersion").Text;
                 Find<Button>(help, "btnHelpOK").PerformClick();
             });
-            Menu("mniHelpVersionInfoToolStripMenuItem");
+            Menu(m_Form, "mniHelpVersionInfoToolStripMenuItem");
             Assert.Contains(CUtility.GetResourceString("msgRecpCurrentToolVersion"), version);
-            Menu("mniFileLogOutToolStripMenuItem");
+            Menu(m_Form, "mniFileLogOutToolStripMenuItem");
             Assert.Equal(DialogResult.OK, m_Form.DialogResult);
         }
     }

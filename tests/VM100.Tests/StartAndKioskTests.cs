@@ -19,20 +19,11 @@ namespace VM_100.Tests
         private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "vm100-" + Guid.NewGuid().ToString("N"));
         private readonly string[] m_Saved = { Read("Path\\", "DatabaseName"), Read("Login\\", "LastLoginName"), Read("Login\\", "LastLoginMode") };
         private CData m_Data;
-        // Closes a dialog that nobody answers, so that a failing test ends instead of hanging.
-        private readonly Timer m_Guard = new Timer();
+        private readonly Timer m_Guard = DialogGuard(5000);
 
         public StartAndKioskTests()
         {
             Directory.CreateDirectory(m_Folder);
-            m_Guard.Interval = 5000;
-            m_Guard.Tick += delegate
-            {
-                foreach (Form dialog in new System.Collections.ArrayList(Application.OpenForms))
-                    if (dialog.Modal)
-                        dialog.Close();
-            };
-            m_Guard.Start();
         }
 
         public void Dispose()
@@ -59,11 +50,8 @@ namespace VM_100.Tests
         /// <summary>A new database with an administrator "admin" / "secret1", its path stored.</summary>
         private CData NewDatabase()
         {
-            string path = Path.Combine(m_Folder, CUtility.INITIALDBFILE);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CUtility.DBFILENAME), path);
-            Write("Path\\", "DatabaseName", path);
-            m_Data = new CData(path);
-            m_Data.ConnectDB();
+            m_Data = Ui.NewDatabase(m_Folder);
+            Write("Path\\", "DatabaseName", m_Data.DataBasePath);
             m_Data.RefreshSystemData();
             new CUser(m_Data).AddUser(1, "admin", "secret1");
             return m_Data;

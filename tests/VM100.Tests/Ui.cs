@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -7,6 +8,17 @@ namespace VM_100.Tests
     /// <summary>Drives the program's forms as a user would.</summary>
     internal static class Ui
     {
+        /// <summary>A new database: the build-made template copied into the folder, opened.</summary>
+        public static CData NewDatabase(string folder)
+        {
+            Directory.CreateDirectory(folder);
+            string path = Path.Combine(folder, CUtility.INITIALDBFILE);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CUtility.DBFILENAME), path);
+            CData data = new CData(path);
+            data.ConnectDB();
+            return data;
+        }
+
         public static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
@@ -29,11 +41,37 @@ namespace VM_100.Tests
             timer.Start();
         }
 
+        /// <summary>Clicks the menu item of that name, in whichever menu of the form's menu bar holds it.</summary>
+        public static void Menu(Form form, string item)
+        {
+            foreach (ToolStripMenuItem menu in form.Controls.OfType<MenuStrip>().First().Items)
+                if (menu.DropDownItems.ContainsKey(item))
+                {
+                    menu.DropDownItems[item].PerformClick();
+                    return;
+                }
+        }
+
         public static void ClickText(Form dialog, string text)
         {
             foreach (Control control in dialog.Controls)
                 if (control is Button && control.Text == text)
                     ((Button)control).PerformClick();
+        }
+
+        /// <summary>Closes, every so many milliseconds, the dialogs that nobody answered, so that a
+        /// failing test ends instead of hanging.</summary>
+        public static Timer DialogGuard(int interval)
+        {
+            Timer guard = new Timer();
+            guard.Interval = interval;
+            guard.Tick += delegate
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    dialog.Close();
+            };
+            guard.Start();
+            return guard;
         }
 
         /// <summary>Answers every message box shown while it lives, and counts them.</summary>
