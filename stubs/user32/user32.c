@@ -3,10 +3,15 @@
  * executable, where Mono looks first. Windows are X windows (Mono's Control.Handle), on a
  * display connection of this library's own.
  * - GetWindowDC/ReleaseDC: the device context is what Mono's Graphics.FromHdc takes under
- *   libgdiplus, a GpGraphics drawing on the window; ReleaseDC flushes and deletes it.
+ *   libgdiplus, a GpGraphics drawing on the whole window, frame included: Mono's X11 driver
+ *   hands out the client window as the handle, and its X parent is the whole window. It draws
+ *   on the driver's own display connection (read from the runtime), so that it comes after
+ *   what the driver has drawn but not yet sent, as a Windows DC draws after the window's own
+ *   painting. ReleaseDC flushes and deletes it.
  * - OpenClipboard/EmptyClipboard/CloseClipboard: EmptyClipboard drops the CLIPBOARD
  *   selection's owner, so nothing is on the clipboard; it needs the clipboard open.
  * - BringWindowToTop/SetWindowPos: raise (or lower, move, size) the window's top-level window. */
+#define _GNU_SOURCE
 #include <X11/Xlib.h>
 #include <dlfcn.h>
 #include <stdint.h>
@@ -18,6 +23,7 @@ static Display *display;
 static CreateFromXDrawable create_graphics;
 static DeleteGraphics delete_graphics;
 static int clipboard_open;
+static Display *dc_display;
 
 static Display *get_display(void)
 {
@@ -38,21 +44,53 @@ static int load_gdiplus(void)
     return create_graphics && delete_graphics;
 }
 
+/* The display connection of Mono's X11 driver, System.Windows.Forms.XplatUIX11.DisplayHandle,
+ * read through the runtime's embedding API. */
+static Display *driver_display(void)
+{
+    static Display *driver;
+    void *(*image_loaded)(const char *) = dlsym(RTLD_DEFAULT, "mono_image_loaded");
+    void *(*class_from_name)(void *, const char *, const char *) = dlsym(RTLD_DEFAULT, "mono_class_from_name");
+    void *(*field_from_name)(void *, const char *) = dlsym(RTLD_DEFAULT, "mono_class_get_field_from_name");
+    void *(*domain_get)(void) = dlsym(RTLD_DEFAULT, "mono_domain_get");
+    void *(*class_vtable)(void *, void *) = dlsym(RTLD_DEFAULT, "mono_class_vtable");
+    void (*static_get_value)(void *, void *, void *) = dlsym(RTLD_DEFAULT, "mono_field_static_get_value");
+    void *image, *klass, *field;
+    if (driver || !image_loaded || !class_from_name || !field_from_name || !domain_get || !class_vtable || !static_get_value)
+        return driver;
+    if ((image = image_loaded("System.Windows.Forms")) &&
+        (klass = class_from_name(image, "System.Windows.Forms", "XplatUIX11")) &&
+        (field = field_from_name(klass, "DisplayHandle")))
+        static_get_value(class_vtable(domain_get(), klass), field, &driver);
+    return driver;
+}
+
 void *GetWindowDC(void *hwnd)
 {
     void *graphics = NULL;
-    if (!hwnd || !get_display() || !load_gdiplus())
+    Window window = (Window)(uintptr_t)hwnd, root, parent, *children;
+    unsigned int count;
+    dc_display = driver_display();
+    if (!dc_display)
+        dc_display = get_display();
+    if (!hwnd || !dc_display || !load_gdiplus())
         return NULL;
-    if (create_graphics((Drawable)(uintptr_t)hwnd, display, &graphics) != 0)
+    if (XQueryTree(dc_display, window, &root, &parent, &children, &count)) {
+        if (children)
+            XFree(children);
+        if (parent != root && parent != None)
+            window = parent;
+    }
+    if (create_graphics(window, dc_display, &graphics) != 0)
         return NULL;
     return graphics;
 }
 
 int ReleaseDC(void *hwnd, void *hdc)
 {
-    if (!hdc || !display || !delete_graphics)
+    if (!hdc || !dc_display || !delete_graphics)
         return 0;
-    XFlush(display);
+    XFlush(dc_display);
     delete_graphics(hdc);
     return 1;
 }

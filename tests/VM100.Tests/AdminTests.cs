@@ -20,7 +20,7 @@ namespace VM_100.Tests
         private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "vm100-admin-" + Guid.NewGuid().ToString("N"));
         private readonly string m_Saved = CRegistry.DatabasePath;
         private readonly CData m_Data;
-        private readonly Timer m_Guard = DialogGuard(20000);
+        private readonly DialogGuard m_Guard = new DialogGuard(10000);
 
         public AdminTests()
         {
@@ -32,10 +32,10 @@ namespace VM_100.Tests
 
         public void Dispose()
         {
-            m_Guard.Dispose();
             m_Data.Disconnect();
             SetPath(m_Saved);
             Directory.Delete(m_Folder, true);
+            m_Guard.Dispose();
         }
 
         private static void SetPath(string path)
@@ -66,6 +66,7 @@ namespace VM_100.Tests
             appointment.Host.UserID = hostID;
             appointment.Visitor.FirstName = "Cy";
             appointment.Visitor.LastName = lastName;
+            appointment.Visitor.Company = "Acme";
             CAppointment appointments = new CAppointment(m_Data);
             int id = appointments.CreateNewAppointment(appointment);
             appointments.SignIn(id);
@@ -289,9 +290,11 @@ namespace VM_100.Tests
         }
 
         [Fact]
-        public void EmergencyReportButtonsAreReadableAndTheReportSaysNoPrinterIsConnected()
+        public void EmergencyReportButtonsAreReadableAndTheReportShowsTheVisitorsOnSite()
         {
             Visit(AddHost("Ann", "Lee"), "OnSite", null);
+            Visit(AddHost("Bob", "Ray"), "Kiosk", null);
+            m_Data.UpdateFullNames(); // as the reception screen does when it opens
             Form[] screens = { new frmAdminMain(m_Data), new frmBrowseVisitorDB(m_Data), new frmHostDBManagement(m_Data) };
             string[] buttons = { "btnAdminEmergencyReport", "btnVisitorEmergencyReport", "btnHostEmergencyReport" };
             for (int i = 0; i < screens.Length; i++)
@@ -306,12 +309,19 @@ namespace VM_100.Tests
                     Assert.Contains(Enumerable.Range(0, button.Width * button.Height), p => drawn.GetPixel(p % button.Width, p / button.Width).G > 150);
                 }
             }
-            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            // The two messages that no printer is there, then the report; no error.
+            string report = null;
+            Dialogs(box => box.DialogResult = DialogResult.OK, box => box.DialogResult = DialogResult.OK, shown =>
             {
-                Find<Button>(screens[0], buttons[0]).PerformClick();
-                // The report itself and the two messages that no printer is there; no error.
-                Assert.Equal(3, answer.Count);
-            }
+                report = shown.Controls.Find("wbEmergencyReport", true).Select(browser => browser.Text).FirstOrDefault();
+                shown.Close();
+            });
+            Find<Button>(screens[0], buttons[0]).PerformClick();
+            Assert.Contains(DateTime.Now.ToString(m_Data.SystemTable.SystemDateFormat), report);
+            string[] lines = report.Split('\n').Select(line => line.Trim()).ToArray();
+            Assert.Equal("2", lines[Array.IndexOf(lines, Res("lblRecpERTotalSignInVisitor")) + 1]);
+            Assert.Matches(@"^1 +OnSite +Cy +Acme +Ann Lee +Sales$", lines.Single(line => line.Contains("OnSite")));
+            Assert.Matches(@"^2 +Kiosk +Cy +Acme +Bob Ray +Sales$", lines.Single(line => line.Contains("Kiosk")));
             Assert.True(screens[0].Enabled);
             foreach (Form screen in screens)
                 screen.Dispose();

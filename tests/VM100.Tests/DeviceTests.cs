@@ -124,14 +124,26 @@ namespace VM_100.Tests
             }
         }
 
+        // The pixels of the window's left and right edges at mid-height, on the screen.
+        private static int[] Edges(Control box)
+        {
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(20); } // the X server's expose events
+            using (Bitmap screen = new Bitmap(box.Width, box.Height))
+            {
+                using (Graphics g = Graphics.FromImage(screen))
+                    g.CopyFromScreen(box.Parent.PointToScreen(box.Location), Point.Empty, screen.Size);
+                return new[] { screen.GetPixel(0, box.Height / 2).ToArgb(), screen.GetPixel(box.Width - 1, box.Height / 2).ToArgb() };
+            }
+        }
+
         [Fact]
-        public void RequiredFieldBorderPaintsOnTheWindow()
+        public void RequiredFieldBorderPaintsOnTheWindowAndAgainAfterADialog()
         {
             Exception error = null;
             ThreadExceptionEventHandler handler = (s, e) => error = e.Exception;
             Application.ThreadException += handler;
+            int red = Color.FromArgb(255, 107, 107).ToArgb();
             using (Form form = new Form())
-            using (Bitmap screen = new Bitmap(20, 20))
             {
                 BorderTextBox box = new BorderTextBox();
                 box.SetBounds(20, 20, 120, 24);
@@ -140,12 +152,17 @@ namespace VM_100.Tests
                 form.Location = new Point(900, 20);
                 form.Show();
                 box.Refresh();
-                Application.DoEvents();
+                Assert.Equal(new[] { red, red }, Edges(box));
+                using (Form dialog = new Form())
+                {
+                    dialog.StartPosition = FormStartPosition.Manual;
+                    dialog.Bounds = form.Bounds;
+                    dialog.Show();
+                    Application.DoEvents();
+                }
+                Assert.Equal(new[] { red, red }, Edges(box));
                 Application.ThreadException -= handler;
                 Assert.Null(error);
-                using (Graphics g = Graphics.FromImage(screen))
-                    g.CopyFromScreen(box.PointToScreen(Point.Empty), Point.Empty, screen.Size);
-                Assert.Equal(Color.FromArgb(255, 107, 107).ToArgb(), screen.GetPixel(0, 10).ToArgb());
             }
         }
     }

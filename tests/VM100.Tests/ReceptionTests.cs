@@ -23,10 +23,13 @@ namespace VM_100.Tests
         private readonly frmReception m_Form;
         private readonly string[] m_Labels;
         private readonly int m_Ann;
+        private readonly DialogGuard m_Guard = new DialogGuard(5000);
 
         public ReceptionTests()
         {
             m_Data = NewDatabase(m_Folder);
+            // The path stored as the start screen stores it: File -> Back Up copies that database.
+            CRegistry.WriteRegistryKey(Microsoft.Win32.Registry.LocalMachine, "Software\\IxsaLio, Ltd.\\VM-100\\", CUtility.DATABASE, CUtility.DATABASENAME, m_Data.DataBasePath, true);
             m_Data.SetSystemData("BadgeLayout", Path.Combine(Start, "Template/Badge/Name Badge/Visitor Badge.lbx"));
             m_Data.SetSystemData("ParkIDLayout", Path.Combine(Start, "Template/Parking Permit/Parking Permit/Parking Permit.lbx"));
             m_Data.SetSystemData("MessageTemplate", Path.Combine(Start, "Template/Message/Message.lbx"));
@@ -53,6 +56,7 @@ namespace VM_100.Tests
                 File.Delete(label);
             m_Data.Disconnect();
             Directory.Delete(m_Folder, true);
+            m_Guard.Dispose();
         }
 
         private T Get<T>(string name) where T : Control
@@ -343,7 +347,8 @@ namespace VM_100.Tests
         {
             Show(0);
             Menu(m_Form, "mniFileBackUpToolStripMenuItem");
-            Assert.Single(Directory.GetFiles(m_Folder, "*.bmb"));
+            string backup = Assert.Single(Directory.GetFiles(m_Folder, "*.bmb"));
+            Assert.Equal(File.ReadAllBytes(m_Data.DataBasePath), File.ReadAllBytes(backup));
             using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
             {
                 Menu(m_Form, "mniEmergencyReportToolStripMenuItem"); // two messages: no printer here; then the report

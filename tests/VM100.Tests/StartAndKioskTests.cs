@@ -19,7 +19,7 @@ namespace VM_100.Tests
         private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "vm100-" + Guid.NewGuid().ToString("N"));
         private readonly string[] m_Saved = { Read("Path\\", "DatabaseName"), Read("Login\\", "LastLoginName"), Read("Login\\", "LastLoginMode") };
         private CData m_Data;
-        private readonly Timer m_Guard = DialogGuard(5000);
+        private readonly DialogGuard m_Guard = new DialogGuard(5000);
 
         public StartAndKioskTests()
         {
@@ -28,13 +28,13 @@ namespace VM_100.Tests
 
         public void Dispose()
         {
-            m_Guard.Dispose();
             if (m_Data != null)
                 m_Data.Disconnect();
             Write("Path\\", "DatabaseName", m_Saved[0]);
             Write("Login\\", "LastLoginName", m_Saved[1]);
             Write("Login\\", "LastLoginMode", m_Saved[2]);
             Directory.Delete(m_Folder, true);
+            m_Guard.Dispose();
         }
 
         private static string Read(string subkey, string name)

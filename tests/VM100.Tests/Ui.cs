@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Xunit;
 
 namespace VM_100.Tests
 {
@@ -59,19 +61,36 @@ namespace VM_100.Tests
                     ((Button)control).PerformClick();
         }
 
-        /// <summary>Closes, every so many milliseconds, the dialogs that nobody answered, so that a
-        /// failing test ends instead of hanging.</summary>
-        public static Timer DialogGuard(int interval)
+        /// <summary>Closes the dialogs that nobody answered, open for a whole interval of so many
+        /// milliseconds, so that the test goes on instead of hanging, and fails it when disposed
+        /// if it closed any.</summary>
+        public sealed class DialogGuard : IDisposable
         {
-            Timer guard = new Timer();
-            guard.Interval = interval;
-            guard.Tick += delegate
+            private readonly Timer m_Timer = new Timer();
+            private readonly List<string> m_Closed = new List<string>();
+            private Form[] m_Open = new Form[0];
+
+            public DialogGuard(int interval)
             {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                    dialog.Close();
-            };
-            guard.Start();
-            return guard;
+                m_Timer.Interval = interval;
+                m_Timer.Tick += delegate
+                {
+                    Form[] open = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray();
+                    foreach (Form dialog in open.Intersect(m_Open))
+                    {
+                        m_Closed.Add(dialog.GetType().Name + " \"" + dialog.Text + "\"");
+                        dialog.Close();
+                    }
+                    m_Open = open;
+                };
+                m_Timer.Start();
+            }
+
+            public void Dispose()
+            {
+                m_Timer.Dispose();
+                Assert.True(m_Closed.Count == 0, "Dialogs nobody answered: " + string.Join(", ", m_Closed));
+            }
         }
 
         /// <summary>Answers every message box shown while it lives, and counts them.</summary>
