@@ -65,6 +65,9 @@ namespace VM_100.Tests
             Directory.CreateDirectory(bpac.Document.PrintFolder);
             string[] before = Directory.GetFiles(bpac.Document.PrintFolder);
             badge.PrepareBadge(appointment, system);
+            // The longest date the print date takes (its day and month names the longest).
+            bpac.Object printDate = layout.Objects[layout.Objects.GetIndexByName("Print Date", 0)];
+            printDate.Text = new DateTime(2026, 9, 30).ToString(system.SystemDateFormat);
             Assert.True(CPrinter.PrintBadge(badge, 2, bpac.Printer.StandInPrinterName));
 
             string[] printed = Directory.GetFiles(bpac.Document.PrintFolder).Except(before).ToArray();
@@ -74,6 +77,9 @@ namespace VM_100.Tests
                 foreach (string name in new[] { "Visitor Name", "Visitor Company", "Host Name", "Visitor Arrival Date time", "Badge ID" })
                     Assert.True(HasInk(label, layout, name), name);
                 Assert.Equal(Color.Red.ToArgb(), At(label, layout, "Visitor Photo").ToArgb());
+                // On one line: nothing below the first line's height (8 pt, under 200 twips).
+                Rectangle r = printDate.Bounds;
+                Assert.False(HasInk(label, Rectangle.FromLTRB(r.Left * 300 / 1440, (r.Top + 200) * 300 / 1440, r.Right * 300 / 1440, r.Bottom * 300 / 1440)));
             }
             badge.UnInitTemplate();
             foreach (string file in printed) File.Delete(file);
