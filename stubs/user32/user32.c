@@ -1,7 +1,7 @@
 /* Stand-in for the Windows user32 entry points the program calls (Mono maps "user32" to its
  * own support library, which lacks them). Built by the build into libuser32.so beside the
- * executable, where Mono looks first. Windows are X windows (Mono's Control.Handle), on a
- * display connection of this library's own.
+ * executable, where Mono looks first. Windows are X windows (Mono's Control.Handle); but for
+ * drawing, they are reached on a display connection of this library's own.
  * - GetWindowDC/ReleaseDC: the device context is what Mono's Graphics.FromHdc takes under
  *   libgdiplus, a GpGraphics drawing on the whole window, frame included: Mono's X11 driver
  *   hands out the client window as the handle, and its X parent is the whole window. It draws
