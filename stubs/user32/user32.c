@@ -49,15 +49,20 @@ static int load_gdiplus(void)
 static Display *driver_display(void)
 {
     static Display *driver;
-    void *(*image_loaded)(const char *) = dlsym(RTLD_DEFAULT, "mono_image_loaded");
-    void *(*class_from_name)(void *, const char *, const char *) = dlsym(RTLD_DEFAULT, "mono_class_from_name");
-    void *(*field_from_name)(void *, const char *) = dlsym(RTLD_DEFAULT, "mono_class_get_field_from_name");
-    void *(*domain_get)(void) = dlsym(RTLD_DEFAULT, "mono_domain_get");
-    void *(*class_vtable)(void *, void *) = dlsym(RTLD_DEFAULT, "mono_class_vtable");
-    void (*static_get_value)(void *, void *, void *) = dlsym(RTLD_DEFAULT, "mono_field_static_get_value");
+    void *(*image_loaded)(const char *), *(*class_from_name)(void *, const char *, const char *);
+    void *(*field_from_name)(void *, const char *), *(*domain_get)(void), *(*class_vtable)(void *, void *);
+    void (*static_get_value)(void *, void *, void *);
     void *image, *klass, *field;
-    if (driver || !image_loaded || !class_from_name || !field_from_name || !domain_get || !class_vtable || !static_get_value)
-        return driver;
+    if (driver)
+        return driver; /* found once: GetWindowDC runs on every paint */
+    image_loaded = dlsym(RTLD_DEFAULT, "mono_image_loaded");
+    class_from_name = dlsym(RTLD_DEFAULT, "mono_class_from_name");
+    field_from_name = dlsym(RTLD_DEFAULT, "mono_class_get_field_from_name");
+    domain_get = dlsym(RTLD_DEFAULT, "mono_domain_get");
+    class_vtable = dlsym(RTLD_DEFAULT, "mono_class_vtable");
+    static_get_value = dlsym(RTLD_DEFAULT, "mono_field_static_get_value");
+    if (!image_loaded || !class_from_name || !field_from_name || !domain_get || !class_vtable || !static_get_value)
+        return NULL;
     if ((image = image_loaded("System.Windows.Forms")) &&
         (klass = class_from_name(image, "System.Windows.Forms", "XplatUIX11")) &&
         (field = field_from_name(klass, "DisplayHandle")))
