@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using Xunit;
 using static VM_100.Tests.Ui;
 
@@ -16,7 +15,6 @@ namespace VM_100.Tests
     /// </summary>
     public class AdminTests : IDisposable
     {
-        private const string KEY = "Software\\IxsaLio, Ltd.\\VM-100\\";
         private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "vm100-admin-" + Guid.NewGuid().ToString("N"));
         private readonly string m_Saved = CRegistry.DatabasePath;
         private readonly CData m_Data;
@@ -25,7 +23,7 @@ namespace VM_100.Tests
         public AdminTests()
         {
             m_Data = NewDatabase(m_Folder);
-            SetPath(m_Data.DataBasePath);
+            StoreDatabasePath(m_Data.DataBasePath);
             m_Data.SetSystemData("ActivationDate", DateTime.Today.ToString()); // as the program does at start
             m_Data.RefreshSystemData();
         }
@@ -33,14 +31,9 @@ namespace VM_100.Tests
         public void Dispose()
         {
             m_Data.Disconnect();
-            SetPath(m_Saved);
+            StoreDatabasePath(m_Saved);
             Directory.Delete(m_Folder, true);
             m_Guard.Dispose();
-        }
-
-        private static void SetPath(string path)
-        {
-            CRegistry.WriteRegistryKey(Registry.LocalMachine, KEY, "Path\\", "DatabaseName", path, true);
         }
 
         private static string Res(string key)

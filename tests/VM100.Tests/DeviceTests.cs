@@ -36,10 +36,15 @@ namespace VM_100.Tests
             return false;
         }
 
+        // Ink in a rectangle of the label given in twips (a 300 dpi label).
+        private static bool HasInkInTwips(Bitmap label, Rectangle r)
+        {
+            return HasInk(label, Rectangle.FromLTRB(r.Left * 300 / 1440, r.Top * 300 / 1440, r.Right * 300 / 1440, r.Bottom * 300 / 1440));
+        }
+
         private static bool HasInk(Bitmap label, bpac.Document layout, string name)
         {
-            Rectangle r = layout.Objects[layout.Objects.GetIndexByName(name, 0)].Bounds;
-            return HasInk(label, Rectangle.FromLTRB(r.Left * 300 / 1440, r.Top * 300 / 1440, r.Right * 300 / 1440, r.Bottom * 300 / 1440));
+            return HasInkInTwips(label, layout.Objects[layout.Objects.GetIndexByName(name, 0)].Bounds);
         }
 
         [Fact]
@@ -79,7 +84,7 @@ namespace VM_100.Tests
                 Assert.Equal(Color.Red.ToArgb(), At(label, layout, "Visitor Photo").ToArgb());
                 // On one line: nothing below the first line's height (8 pt, under 200 twips).
                 Rectangle r = printDate.Bounds;
-                Assert.False(HasInk(label, Rectangle.FromLTRB(r.Left * 300 / 1440, (r.Top + 200) * 300 / 1440, r.Right * 300 / 1440, r.Bottom * 300 / 1440)));
+                Assert.False(HasInkInTwips(label, Rectangle.FromLTRB(r.Left, r.Top + 200, r.Right, r.Bottom)));
             }
             badge.UnInitTemplate();
             foreach (string file in printed) File.Delete(file);

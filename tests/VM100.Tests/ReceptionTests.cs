@@ -29,7 +29,7 @@ namespace VM_100.Tests
         {
             m_Data = NewDatabase(m_Folder);
             // The path stored as the start screen stores it: File -> Back Up copies that database.
-            CRegistry.WriteRegistryKey(Microsoft.Win32.Registry.LocalMachine, "Software\\IxsaLio, Ltd.\\VM-100\\", CUtility.DATABASE, CUtility.DATABASENAME, m_Data.DataBasePath, true);
+            StoreDatabasePath(m_Data.DataBasePath);
             m_Data.SetSystemData("BadgeLayout", Path.Combine(Start, "Template/Badge/Name Badge/Visitor Badge.lbx"));
             m_Data.SetSystemData("ParkIDLayout", Path.Combine(Start, "Template/Parking Permit/Parking Permit/Parking Permit.lbx"));
             m_Data.SetSystemData("MessageTemplate", Path.Combine(Start, "Template/Message/Message.lbx"));

@@ -21,6 +21,12 @@ namespace VM_100.Tests
             return data;
         }
 
+        /// <summary>Stores the database path where the start screen stores it (CRegistry.DatabasePath).</summary>
+        public static void StoreDatabasePath(string path)
+        {
+            CRegistry.WriteRegistryKey(Microsoft.Win32.Registry.LocalMachine, "Software\\IxsaLio, Ltd.\\VM-100\\", CUtility.DATABASE, CUtility.DATABASENAME, path, true);
+        }
+
         public static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
