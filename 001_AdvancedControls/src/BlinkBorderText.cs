@@ -76,7 +76,7 @@ namespace AdvancedControls
         /// <summary>
         /// Five 50 ms steps: white, red, white, red, white, about 250 ms in all, then the border
         /// ends red. Cancellation is checked before each step. When cancelled, the border keeps the
-        /// last color it was given.
+        /// last color it was given. Each color is set on the control's own thread, which repaints.
         /// </summary>
         void m_BackGroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -86,12 +86,12 @@ namespace AdvancedControls
                 {
                     if (i % 2 == 0)
                     {
-                        this.BorderColor = Color.White;
+                        this.Invoke(new MethodInvoker(delegate { this.BorderColor = Color.White; }));
                         Thread.Sleep(50);
                     }
                     else
                     {
-                        this.BorderColor = Color.FromArgb(255, 107, 107);
+                        this.Invoke(new MethodInvoker(delegate { this.BorderColor = Color.FromArgb(255, 107, 107); }));
                         Thread.Sleep(50);
                     }
                 }
@@ -102,7 +102,7 @@ namespace AdvancedControls
                 }
             }
 
-            this.BorderColor = Color.FromArgb(255, 107, 107);
+            this.Invoke(new MethodInvoker(delegate { this.BorderColor = Color.FromArgb(255, 107, 107); }));
         }
 
         void TextBoxUserControl_KeyDown(object sender, KeyEventArgs e)

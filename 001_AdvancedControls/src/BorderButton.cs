@@ -63,7 +63,7 @@ namespace AdvancedControls
 		}
 
 		/// <summary>
-		/// The finalizer is the only place the tooltip object is disposed; Dispose leaves it alone.
+		/// Disposes the tooltip object only when the button itself was never disposed.
 		/// </summary>
 		~BorderButton()
 		{
@@ -103,6 +103,7 @@ namespace AdvancedControls
 				{
 					components.Dispose();
 				}
+				m_ToolTipObj.Dispose();
 			}
 			base.Dispose( disposing );
 		}

@@ -37,9 +37,11 @@ namespace AdvancedControls
 			// The pen is centred on the rectangle edge, so about half the thickness lies outside
 			// the window and is clipped; a thickness of 4 shows roughly 2 pixels.
 			gphControl.DrawRectangle(borderPen, new Rectangle(0,0, width , height));
-			// Every DC from GetWindowDC must be released, or device contexts leak on each paint.
-			ReleaseDC(wndMessage.HWnd, windowDC);
+			borderPen.Dispose();
+			// The Graphics built on the DC goes first; every DC from GetWindowDC must be released,
+			// or device contexts leak on each paint.
 			gphControl.Dispose();
+			ReleaseDC(wndMessage.HWnd, windowDC);
 		}
     }
 }

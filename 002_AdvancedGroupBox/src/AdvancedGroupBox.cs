@@ -280,7 +280,7 @@ namespace AdvancedGroupBox
 				// Flat corners still use tiny 1x1 arcs, so every branch adds four figures in the
 				// order top-left, top-right, bottom-right, bottom-left.
 				ContainerPath.AddArc(0, 0, 1, 1, 180, 90);
-				ContainerPath.AddArc((int)(LeftArcX+HeightAsInt+1), 0, 1, 1, 270, 90);
+				ContainerPath.AddArc((int)(LeftArcX+HeightAsInt-1), 0, 1, 1, 270, 90);
 								
 				ContainerPath.AddArc((int)LeftArcX, (int)LeftArcY, HeightAsInt, WidthAsInt, 360, 90);   
 				ContainerPath.AddArc(0, (int)LeftArcY, HeightAsInt, WidthAsInt, 90, 90);	
@@ -290,8 +290,8 @@ namespace AdvancedGroupBox
 				ContainerPath.AddArc(0,0,HeightAsInt, WidthAsInt, 180, 90);
 				ContainerPath.AddArc((int)LeftArcX, 0, HeightAsInt, WidthAsInt, 270, 90);
 
-				ContainerPath.AddArc(LeftArcX+(HeightAsInt+1),(int)LeftArcY+(WidthAsInt+1),1,1,360,90); 
-				ContainerPath.AddArc(0, (int)(LeftArcY+(WidthAsInt+1)),1,1,90,90);		
+				ContainerPath.AddArc(LeftArcX+(HeightAsInt-1),(int)LeftArcY+(WidthAsInt-1),1,1,360,90); 
+				ContainerPath.AddArc(0, (int)(LeftArcY+(WidthAsInt-1)),1,1,90,90);		
 											
 			}
 			else

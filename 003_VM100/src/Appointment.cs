@@ -88,6 +88,8 @@ namespace VM_100
             this.PhoneNumber1 = "";
             this.PhoneNumber2 = "";
             this.Email1 = "";
+            this.LoginID = "";
+            this.Password = "";
             this.UserRights = (int) Enums.USER_RIGHTS.UNKNOWN;
         }
     }

@@ -6,6 +6,7 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.IO;
+using System.Globalization;
 
 namespace VM_100
 {
@@ -1086,9 +1087,9 @@ namespace VM_100
                 }
 
                 DataSet appDetails = new DataSet();
-                // The date is written with the current culture's DateTime.ToString, so Jet has to
-                // read that format as a date literal.
-                string selectCommand = "SELECT  Appointment.AppointmentID,Appointment.VisitorID from Appointment where Appointment.ActualDepartureTime <=  # " + currentDate.ToString() + "#";
+                // Jet reads a date literal month first (#MM/dd/yyyy#), whatever the machine's
+                // regional format, so the date is written in that form.
+                string selectCommand = "SELECT  Appointment.AppointmentID,Appointment.VisitorID from Appointment where Appointment.ActualDepartureTime <=  # " + currentDate.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#";
                 OleDbDataAdapter appTable = new OleDbDataAdapter(selectCommand, m_DBConnection);
                 appTable.Fill(appDetails, "Appointments");
 
@@ -1129,6 +1130,9 @@ namespace VM_100
         {
             try
             {
+                // A connection of an earlier import is closed before it is replaced.
+                if (m_CSVConnection != null)
+                    m_CSVConnection.Close();
                 if (header)
                 {
                     m_CSVConnection = new System.Data.OleDb.OleDbConnection(CONNECTIONSTRING + Path.GetDirectoryName(filename) + "; Extended Properties = \"Text;HDR=YES;FMT=Delimited\"");
@@ -1245,8 +1249,8 @@ namespace VM_100
             {
                 // The lookahead accepts a delimiter only if an even number of quote characters
                 // follows it on the line, which means the delimiter is not inside a quoted field.
-                // The delimiter character goes into the pattern exactly as given.
-                string CSVSplit = delimiter + "(?=(?:[^\"]*\"[^\"]*\")*(?![^\"]*\"))";
+                // The delimiter character is escaped, so that | . + and the like match themselves.
+                string CSVSplit = System.Text.RegularExpressions.Regex.Escape(delimiter.ToString()) + "(?=(?:[^\"]*\"[^\"]*\")*(?![^\"]*\"))";
                 System.Text.RegularExpressions.Regex CSVParser = new System.Text.RegularExpressions.Regex(CSVSplit);
 
 
@@ -1578,7 +1582,7 @@ namespace VM_100
 
                 if ((userDetailsLocal.Tables["UserDetailID"].Rows.Count > 0))
                 {
-                    string updateDateModified = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
+                    string updateDateModified = DateTime.Now.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture);
                     string updateCommand = "UPDATE [UserDetail] SET DateModified = #" + updateDateModified + "# WHERE UserDetail.ID = " + userDetailsLocal.Tables["UserDetailID"].Rows[0][0];
                     OleDbCommand update = new OleDbCommand(updateCommand, m_DBConnection);
                     update.ExecuteNonQuery();
@@ -1586,7 +1590,7 @@ namespace VM_100
                     return;
                 }
 
-                string insertDateModified = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
+                string insertDateModified = DateTime.Now.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture);
                 string insertString = "INSERT INTO [UserDetail]( CategoryID, CategoryValue, DateModified)VALUES ("
                         + categoryID + ", '"
                         + categoryValue + "', #"
@@ -1915,7 +1919,7 @@ namespace VM_100
                 // The inner joins drop any appointment whose visitor or host row is missing.
                 string Table1 = "FROM Visitor INNER JOIN ([User] INNER JOIN Appointment ON User.UserID = Appointment.UserID) ON Visitor.VisitorID = Appointment.VisitorID ";
                 string Where1 = "WHERE (((Appointment.SignedInFlag)=Yes))";
-                string Where2 = "WHERE (((Appointment.ActualDepartureTime)>=#" + startDate +   "#) AND ((Appointment.ActualDepartureTime)<=#"  + endDate +  "#)AND ((Appointment.SignedInFlag)=Yes))";
+                string Where2 = "WHERE (((Appointment.ActualDepartureTime)>=#" + startDate.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) +   "#) AND ((Appointment.ActualDepartureTime)<=#"  + endDate.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) +  "#)AND ((Appointment.SignedInFlag)=Yes))";
                 string[] Field ={Field1,Field2,Field3,Field4,Field5,Field6,Field7,Field8,Field9,Field10,Field11,Field12,Field13,Field14,Field15,Field16,Field17,Field18,Field19,Field20};
                 string selectCommand = "SELECT ";
                 int loopCounter = 0;
@@ -2072,7 +2076,7 @@ namespace VM_100
 
                     OleDbCommand updateCommand = new OleDbCommand(updateBadge,m_DBConnection);
                     updateCommand.ExecuteNonQuery();
-                    updateBadge = "update system set configvalue =#" + badgeDate.ToShortDateString() + "# where configname='badgedate'";
+                    updateBadge = "update system set configvalue =#" + badgeDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "# where configname='badgedate'";
                     updateCommand.CommandText = updateBadge;
                     updateCommand.ExecuteNonQuery();
                     updateCommand = null;

@@ -51,6 +51,8 @@ namespace VM_100
 				// is not compared.
 				if (AnyDriver)
 				{
+					Marshal.ReleaseComObject(documentPrint);
+					documentPrint = null;
 					return true;
 				}
 				// Names are compared exactly, including case.
@@ -63,6 +65,8 @@ namespace VM_100
 						return true;
 					}
 				}
+				Marshal.ReleaseComObject(documentPrint);
+				documentPrint = null;
 			}
 			catch (Exception expError)
 			{
@@ -211,6 +215,7 @@ namespace VM_100
 				}
 				if (!badgeToPrint.TemplateDocument.PrintOut(noOfCopies, bpac.PrintOptionConstants.bpoPrinterNoDisplayAlert))
 				{
+					badgeToPrint.TemplateDocument.EndPrint();
 					throw new Exception(CUtility.GetResourceString("msgRecpPrinterInvalidLayout"));
 				}
 				badgeToPrint.TemplateDocument.EndPrint();
@@ -254,6 +259,7 @@ namespace VM_100
 				}
 				if (!badgeToPrint.TemplateDocument.PrintOut(noOfCopies, bpac.PrintOptionConstants.bpoPrinterNoDisplayAlert))
 				{
+					badgeToPrint.TemplateDocument.EndPrint();
 					throw new Exception(CUtility.GetResourceString("msgRecpPrinterInvalidLayout"));
 				}
 				badgeToPrint.TemplateDocument.EndPrint();
@@ -408,6 +414,10 @@ namespace VM_100
 			catch (Exception expError)
 			{
 				throw expError;
+			}
+			finally
+			{
+				Marshal.ReleaseComObject(documentPrint);
 			}
 
 		}

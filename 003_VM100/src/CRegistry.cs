@@ -85,13 +85,14 @@ namespace VM_100
             try
             {
                 string strX64 = "";
-                // Opened read-only; the key is not closed here.
+                // Opened read-only, and closed once the value is read.
                 RegistryKey objRegistryKey = root.OpenSubKey(subkey);
                 if (objRegistryKey == null)
                 {
                     return "";
                 }
                 strX64 = objRegistryKey.GetValue(name, defaultValue).ToString();
+                objRegistryKey.Close();
 
                 return strX64;
             }
@@ -147,6 +148,8 @@ namespace VM_100
                     resiS = resi.CreateSubKey(subkey);
                 }
                 resiS.SetValue(name, value);
+                resiS.Close();
+                resi.Close();
 
                 return true;
             }
@@ -182,6 +185,8 @@ namespace VM_100
                 }
 
                 resiS.SetValue(name, value);
+                resiS.Close();
+                resi.Close();
 
                 return true;
             }

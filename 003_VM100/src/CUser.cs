@@ -93,7 +93,7 @@ namespace VM_100
                 else
                 {
                     string dbPassword = ds.Tables["Users"].Rows[0]["Password"].ToString();
-                    if (dbPassword.CompareTo(password) != 0)
+                    if (string.CompareOrdinal(dbPassword, password) != 0)
                     {
                         return -2;/* Invalid Password*/
                     }

@@ -261,7 +261,7 @@ namespace VM_100
 			try 
 			{
 				Version version = Assembly.GetExecutingAssembly().GetName().Version;
-				return version.Major.ToString() + ":" + version.MajorRevision.ToString() + ":" + version.Minor.ToString() + ":" + version.MinorRevision.ToString();
+				return version.Major.ToString() + ":" + version.Minor.ToString() + ":" + version.Build.ToString() + ":" + version.Revision.ToString();
 			}
 			catch( Exception ex )
 			{
@@ -412,7 +412,7 @@ namespace VM_100
 
 				if (extension != GetResourceString("CUtilityVMB"))
 				{
-					InitDBPath = InitDBPath.Replace(extension,GetResourceString("CUtilityVMB"));
+					InitDBPath = Path.ChangeExtension(InitDBPath,GetResourceString("CUtilityVMB"));
 				}
 
 				aFileInfo = null;
@@ -437,7 +437,7 @@ namespace VM_100
 		{
 			if (Environment.OSVersion.Platform != PlatformID.Win32NT) return; // no file ACLs here: permissions stay as they are
 			FileSecurity fileSecurity=File.GetAccessControl(fileName);
-			fileSecurity.AddAccessRule(new FileSystemAccessRule(@"Users",
+			fileSecurity.AddAccessRule(new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null),
 				FileSystemRights.Modify,
 				AccessControlType.Allow));
 			File.SetAccessControl(fileName, fileSecurity);
@@ -580,6 +580,7 @@ namespace VM_100
 		public static void AutoBackUp()
 		{
 			frmInfoMessage infoMessage = new frmInfoMessage();
+			CData cData = null;
 
 			try
 			{
@@ -590,7 +591,7 @@ namespace VM_100
 				//Shows Manual back up is running
 				infoMessage.ShowMessage(CUtility.GetResourceString("msgManualBackUp"));
 
-				CData cData = new CData(CRegistry.DatabasePath);
+				cData = new CData(CRegistry.DatabasePath);
 				cData.ConnectDB();
 				cData.RefreshSystemData();
 
@@ -609,6 +610,8 @@ namespace VM_100
 			}
 			catch( Exception ex )
 			{
+				if (cData != null)
+					cData.Disconnect();
 				infoMessage.Close();
 				throw ex;
 			} 
@@ -650,7 +653,7 @@ namespace VM_100
 				string oldestFile = "";
 				DateTime creationTime = DateTime.Now;
 
-				for (i = 0; i < CUtility.LOGINTIMEOUT; i ++)
+				for (i = 0; i < number; i ++)
 				{
 					DateTime tempTime = Directory.GetCreationTime(fileNuber[i]);
 
@@ -719,10 +722,10 @@ namespace VM_100
 			{
 				DirectoryInfo directoryInfo= new DirectoryInfo(folderName);
 				DirectorySecurity directorySecurity=directoryInfo.GetAccessControl();
-				directorySecurity.AddAccessRule(new FileSystemAccessRule(@"Users",
+				directorySecurity.AddAccessRule(new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null),
 					FileSystemRights.FullControl,
-					InheritanceFlags.ContainerInherit,
-					PropagationFlags.InheritOnly,
+					InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
+					PropagationFlags.None,
 					AccessControlType.Allow));
 				directoryInfo.SetAccessControl(directorySecurity);
 			}

@@ -209,8 +209,8 @@ namespace VM_100
 							if (isPrinterOn)
 							{
 								VM_100.frmKioskInitalScreen kioskFrm = new VM_100.frmKioskInitalScreen(dbData);
-								// Returns here without calling Disconnect on dbData.
-								return kioskFrm.ShowDialog();
+								// The database is disconnected below, as in the other modes.
+								dlgToReturn = kioskFrm.ShowDialog();
 							}
 							else
 							{

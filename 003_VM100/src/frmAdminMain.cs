@@ -25,11 +25,11 @@ namespace VM_100
         {
             try
             {
-                // PrepareUI runs before the focus call so the labels and Tags are filled before
-                // any focus event can read them.
+                // PrepareUI runs before the focus is set so the labels and Tags are filled before
+                // any focus event can read them. The form is not shown yet, so Focus would fail.
                 PrepareUI();
                 m_DataObject.RefreshSystemData();
-                btnAdminExit.Focus();
+                this.ActiveControl = btnAdminExit;
             }
             catch (Exception ex)
             {
@@ -90,6 +90,7 @@ namespace VM_100
                 // not leave the menu unusable.
                 this.Enabled = false;
                 brwVisitorDB.ShowDialog();
+                brwVisitorDB.Dispose();
                 this.Enabled = true; //親Form戻し
             }
             catch (Exception ex)
@@ -126,6 +127,7 @@ namespace VM_100
                 frmLoginSetting loginSetting = new frmLoginSetting(m_DataObject);
                 this.Enabled = false;
                 loginSetting.ShowDialog();
+                loginSetting.Dispose();
                 this.Enabled = true; //親Form戻し
             }
             catch (Exception ex)
@@ -143,6 +145,7 @@ namespace VM_100
                 frmHostDBManagement hostDBMgt = new frmHostDBManagement(m_DataObject);
                 this.Enabled = false;
                 hostDBMgt.ShowDialog();
+                hostDBMgt.Dispose();
                 this.Enabled = true; //親Form戻し
             }
             catch (Exception ex)
@@ -173,6 +176,7 @@ namespace VM_100
                 frmVariousSettings varSetting = new frmVariousSettings(m_DataObject);
                 this.Enabled = false;
                 varSetting.ShowDialog();
+                varSetting.Dispose();
                 this.Enabled = true; //親Form戻し
             }
             catch (Exception ex)
@@ -217,6 +221,7 @@ namespace VM_100
                 this.Enabled = false;
                 frmEmergencyReport frmER = new frmEmergencyReport(m_DataObject);
                 frmER.ShowDialog();
+                frmER.Dispose();
                 this.Enabled = true; //親Form戻し
             }
             catch (Exception ex)

@@ -594,7 +594,7 @@ namespace VM_100
                         this.dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnOne"] = captureImage;
                         if (selectItem == true)
                         {
-                            dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnOne"].Selected = true;
+                            dgVMBadgeLayoutDisplay.CurrentCell = dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnOne"];
                         }
                     }
                     else if (this.dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnTwo"].Value == null)
@@ -602,7 +602,7 @@ namespace VM_100
                         this.dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnTwo"] = captureImage;
                         if (selectItem == true)
                         {
-                            dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnTwo"].Selected = true;
+                            dgVMBadgeLayoutDisplay.CurrentCell = dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnTwo"];
                         }
                         if (cnt != m_TemplateArray.Count - 1)
                         {
@@ -760,7 +760,7 @@ namespace VM_100
                     drawNameGraph.DrawImage(badgeImage, (badgeLayout.ImageToAdd.Width - badgeImage.Width) / 2, (badgeLayout.ImageToAdd.Height - badgeImage.Height) / 2);
                     
                     //Add the MediaName at top right.
-                    Bitmap bmpMediaNameImage = new Bitmap((mediaName.Length * 6), 20);
+                    Bitmap bmpMediaNameImage = new Bitmap(Math.Max(mediaName.Length * 6, 1), 20);
                     Graphics drawMediaNameGraph = Graphics.FromImage(bmpMediaNameImage); //as Image
                     drawMediaNameGraph.DrawString(mediaName, ftBadgeName, brNameBrush, 0, 0, StringFormat.GenericTypographic);
                     drawNameGraph.DrawImage(bmpMediaNameImage, badgeLayout.ImageToAdd.Width - (mediaName.Length * 6), 0);
@@ -915,7 +915,7 @@ namespace VM_100
                 {
                     // Home is not marked handled, so the grid's default Home handling still runs
                     // as well.
-                    this.dgVMBadgeLayoutDisplay.Rows[0].Cells[0].Selected = true;
+                    this.dgVMBadgeLayoutDisplay.CurrentCell = this.dgVMBadgeLayoutDisplay.Rows[0].Cells[0];
                 }
                 if (e.KeyCode == Keys.End)
                 {
@@ -929,11 +929,11 @@ namespace VM_100
                     int evenGridCount = this.m_TemplateArray.Count / 2;
                     if ((this.m_TemplateArray.Count % 2) == 0)
                     {
-                        this.dgVMBadgeLayoutDisplay.Rows[evenGridCount - 1].Cells[1].Selected = true;
+                        this.dgVMBadgeLayoutDisplay.CurrentCell = this.dgVMBadgeLayoutDisplay.Rows[evenGridCount - 1].Cells[1];
                     }
                     else
                     {
-                        this.dgVMBadgeLayoutDisplay.Rows[evenGridCount].Cells[0].Selected = true;
+                        this.dgVMBadgeLayoutDisplay.CurrentCell = this.dgVMBadgeLayoutDisplay.Rows[evenGridCount].Cells[0];
                     }
                 }
             }

@@ -329,6 +329,7 @@ namespace VM_100
                     // Marks the cell as painted so the grid skips its own row header drawing.
                     e.Handled = true;
                 }
+                format.Dispose();
             }
             catch (Exception ex)
             {
@@ -429,8 +430,9 @@ namespace VM_100
 
                     // Opens with append false, so an existing file the user agreed to replace is
                     // truncated. StreamWriter with this constructor writes UTF-8.
-                    StreamWriter sw
-                        = new StreamWriter(fn, false);
+                    using (StreamWriter sw
+                        = new StreamWriter(fn, false))
+                    {
 
                     // Head Row
 
@@ -468,6 +470,7 @@ namespace VM_100
                     }
 
                     sw.Close();
+                    }
                 }
 
                 this.Enabled = true;
@@ -597,7 +600,7 @@ namespace VM_100
                 // 3 March 14:00 and end 3 March 09:00 gives 23:59 ≥ 14:00, which is kept. An end
                 // of 2 March gives 2 March 23:59 < start, so the end is reset and an error is
                 // raised.
-                if (DateTime.Compare(cboVisitorEndDate.Value.AddHours(23).AddMinutes(59), cboVisitorStartDate.Value) < 0)
+                if (DateTime.Compare(cboVisitorEndDate.Value.Date.AddHours(23).AddMinutes(59), cboVisitorStartDate.Value) < 0)
                 {
                     cboVisitorEndDate.Value = cboVisitorStartDate.Value;
                     // Throwing here skips the reload below, so the grid keeps the previous result.

@@ -338,6 +338,7 @@ namespace VM_100
                 // A failed restore is swallowed so it cannot raise an error after the report has
                 // already been sent to the printer.
                 m_FooterKey.SetValue("footer", m_OriginalValue);
+                m_FooterKey.Close();
             }
             catch (System.Exception)
             {

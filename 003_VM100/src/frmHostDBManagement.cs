@@ -133,7 +133,8 @@ namespace VM_100
 				this.imgListHost.Images.AddStrip(bmpImage);
 
                 //(new) Button image
-                imgListHost.Draw(this.CreateGraphics(), new Point(0 + 19, 0 + 19), (int)LOAD);
+                using (Graphics graphics = this.CreateGraphics())
+                    imgListHost.Draw(graphics, new Point(0 + 19, 0 + 19), (int)LOAD);
 
 				// Image order in the strip: 0 Add, 1 Edit, 2 Delete, 3 Import.
 				this.btnHostAdd.Image			= this.imgListHost.Images[0];
@@ -251,6 +252,7 @@ namespace VM_100
 					e.Graphics.DrawString(text, this.Font, Brushes.Black, e.CellBounds, format);
 					e.Handled = true;
 				}
+				format.Dispose();
 			}
 			catch (Exception ex)
 			{
@@ -445,6 +447,7 @@ namespace VM_100
 				DialogResult result = tmpform.ShowDialog();
 				
 				this.UpdateDataGrid(result,tmpform.UserID);
+				tmpform.Dispose();
 				tmpform = null;
                 this.Enabled = true;
 			}
@@ -467,11 +470,11 @@ namespace VM_100
 				DialogResult result = tmpform.ShowDialog();
 				
 				this.UpdateDataGrid(result,tmpform.UserID);
+				tmpform.Dispose();
 				tmpform = null;
                 this.Enabled = true;
-				// Leaves Edit and Delete enabled after the dialog closes, whatever the dialog
-				// returned.
-				EnableDisableControls(GRID_SINGLE_CLICK);
+				// Edit and Delete stay enabled only while the edited host is selected again.
+				EnableDisableControls(grdHostDisplayArea.SelectedRows.Count == 1 ? GRID_SINGLE_CLICK : LOAD);
 			}
 			catch(Exception ex)
 			{
@@ -624,6 +627,7 @@ namespace VM_100
                         // This must be read before frmHost is released, because it decides whether
                         // to ask for another file.
                         showFileDlg = frmHost.ShowSelect;
+                        frmHost.Dispose();
                         frmHost = null;
                         this.Cursor = Cursors.Default;
                     }
@@ -689,6 +693,7 @@ namespace VM_100
                 this.Enabled = false;
                 frmEmergencyReport tmpForm = new frmEmergencyReport(this.m_DataObject);
 				tmpForm.ShowDialog();
+				tmpForm.Dispose();
                 this.Enabled = true;
 			}
 			catch(Exception ex)
@@ -890,6 +895,10 @@ namespace VM_100
 				// are reselected one by one after a sort.
 				if (grdHostDisplayArea.SelectedRows.Count==1 || mouseDrag)
 				{
+					// A Ctrl+click that leaves one row selected clicks the row it deselects, so the
+					// selected row is filled, not the clicked one.
+					if (grdHostDisplayArea.SelectedRows.Count == 1)
+						selectedIndex = grdHostDisplayArea.SelectedRows[0].Index;
 					m_SelectedUser.Initalize();
 					m_SelectedUser.UserID = Convert.ToInt32( grdHostDisplayArea.Rows[selectedIndex].Cells["UserID"].Value );
 					// Display data in the selected row
@@ -1049,6 +1058,7 @@ namespace VM_100
                 this.Enabled = false;
 				frmHelpDialog helpDialog = new frmHelpDialog();
 				helpDialog.ShowDialog();
+				helpDialog.Dispose();
 				this.Enabled = true;
 			}
 			catch(Exception ex)
@@ -1148,7 +1158,7 @@ namespace VM_100
 							}
 						}
 				
-                        this.EnableDisableControls(GRID_SINGLE_CLICK);
+                        this.EnableDisableControls(grdHostDisplayArea.SelectedRows.Count == 1 ? GRID_SINGLE_CLICK : GRID_MULTIPLE_CLICK);
 					}
 					return;
 				}
@@ -1193,7 +1203,7 @@ namespace VM_100
 					// CTS_SDL_Enh_Issue_072
 					if( grdHostDisplayArea.SelectedRows.Count == 1) 
 					{
-						this.EnableDisableControls(GRID_SINGLE_CLICK);
+						GridIndexChanged(grdHostDisplayArea.SelectedRows[0].Index,false);
 					}
 					else
 					{

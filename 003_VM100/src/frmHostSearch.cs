@@ -303,9 +303,9 @@ namespace VM_100
         {
             try
             {
-                // Reads the second cell of the selected row as the host ID. With FullRowSelect and
-                // MultiSelect off, only one row's cells are selected.
-                m_UserID = Convert.ToInt32(grdHostDetails.SelectedCells[1].Value);
+                // Reads the host ID from the UserID column of the selected row. With FullRowSelect
+                // and MultiSelect off, only one row is selected.
+                m_UserID = Convert.ToInt32(grdHostDetails.SelectedRows[0].Cells["UserID"].Value);
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }

@@ -719,7 +719,8 @@ namespace VM_100
             {
                 if (selectedIndex == -1)
                 {
-                    for (int j = 0; j < grdImportMIFMapFields.Rows.Count; j++)
+                    // Row 0 holds the mapping combo, which keeps the "none" entry picked.
+                    for (int j = 1; j < grdImportMIFMapFields.Rows.Count; j++)
                     {
                         grdImportMIFMapFields.Rows[j].Cells[selectedColumn].Value = string.Empty;
                     }

@@ -423,7 +423,8 @@ namespace VM_100
                 imgListReception.Images.AddStrip(bmpAppointmentButtons);
                 
                 // Draws image 0 onto a new Graphics object, at (19, 19) on the form.
-                imgListReception.Draw(this.CreateGraphics(), new Point(19, 19), 0);
+                using (Graphics graphics = this.CreateGraphics())
+                    imgListReception.Draw(graphics, new Point(19, 19), 0);
 
                 btnRecpCreateNewApp.Image = imgListReception.Images[4];
                 btnRecpReserveApp.Image = imgListReception.Images[5];
@@ -438,7 +439,8 @@ namespace VM_100
                 imgListReception.ImageSize = new Size(12, 13);
                 imgListReception.Images.AddStrip(bmpSearchButton);
 
-                imgListReception.Draw(this.CreateGraphics(), new Point(12, 13), 0);
+                using (Graphics graphics = this.CreateGraphics())
+                    imgListReception.Draw(graphics, new Point(12, 13), 0);
                 btnRecpNext.Image = imgListReception.Images[1];
                 btnRecpPrev.Image = imgListReception.Images[0];
 
@@ -1060,7 +1062,8 @@ namespace VM_100
                             // makes ToString throw.
                             value = grdRecpApp.Rows[row].Cells[column].Value.ToString().ToLower();
 
-                            if (grdRecpApp.Rows[row].Cells[column].ValueType.ToString() == "System.DateTime")
+                            // An empty date (DBNull) is searched as its empty text.
+                            if (grdRecpApp.Rows[row].Cells[column].Value is DateTime)
                             {
                                 DateTime dt = (DateTime)grdRecpApp.Rows[row].Cells[column].Value;
                                 // For dates, the long date is lower-cased and the short time is

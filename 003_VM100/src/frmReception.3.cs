@@ -36,6 +36,7 @@ namespace VM_100
 					e.Graphics.DrawString(rowIndex, this.Font, Brushes.Black, e.CellBounds, strFormat);
 					e.Handled = true;
 				}
+				strFormat.Dispose();
 			}
 			catch (Exception ex)
 			{

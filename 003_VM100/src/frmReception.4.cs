@@ -663,8 +663,8 @@ namespace VM_100
                     m_LoadComplete = false;
                     BorderCombo combo = (BorderCombo)sender;
                     string temp = combo.Text.Trim();
-                    double value1;
-                    bool boolResult = double.TryParse(temp, out value1);
+                    int value1;
+                    bool boolResult = int.TryParse(temp, out value1);
                     if (!boolResult)
                     {
                         CExceptionHandler.DisplayErrorMessage(CUtility.GetResourceString("msgVIFInvalidNumericValue"));

@@ -352,6 +352,7 @@ namespace VM_100
 				frmHelpDialog dialog = new frmHelpDialog();
 				
 				dialog.ShowDialog();
+				dialog.Dispose();
 				this.Enabled = true;
 			}
 			catch (Exception ex)

@@ -603,10 +603,11 @@ namespace VM_100
                         this.Enabled = false;
                         frmCarParkPass frmcarParkPass = new frmCarParkPass(selectedAppointmentdetail.CarParkNumber, m_DataObject.SystemTable.CarSlotNumber);
                         // Cancelling the slot dialog ends the whole batch, not just this row. Rows
-                        // still to come get no pass, and the template stays initialised.
+                        // still to come get no pass, and the template is released.
                         if (frmcarParkPass.ShowDialog() == DialogResult.Cancel)
                         {
                             this.Enabled = true;
+                            ccarPassLayout.UnInitTemplate();
                             return;
                         }
                         selectedAppointmentdetail.CarParkNumber = frmcarParkPass.CarNumber;
@@ -1004,7 +1005,10 @@ namespace VM_100
                     {
                         // check for host is not null.
                         if (GetAppointmentDetail(ref appointmentDetail, true) == false)
+                        {
+                            if (badgeLayout != null) badgeLayout.UnInitTemplate();
                             return;
+                        }
                         // A new visitor typed into the form has no badge yet. BadgeID 0 marks it
                         // as unprinted for the checks below. The car park number is kept from the
                         // current appointment, because the form fields do not carry it.
@@ -1021,6 +1025,7 @@ namespace VM_100
                             if (appointmentID == -1)
                             {
                                 CExceptionHandler.DisplayErrorMessage(CUtility.GetResourceString("msgRecpAppointmentExist"));
+                                if (badgeLayout != null) badgeLayout.UnInitTemplate();
                                 return;
                             }
                             appointmentDetail.AppointmentID = appointmentID;
@@ -1089,6 +1094,7 @@ namespace VM_100
                     if (appointmentID == -1)
                     {
                         CExceptionHandler.DisplayErrorMessage(CUtility.GetResourceString("msgRecpAppointmentExist"));
+                        if (badgeLayout != null) badgeLayout.UnInitTemplate();
                         return;
                     }
                     if (isPrinterAvaialble && !signinButton)
@@ -1217,8 +1223,8 @@ namespace VM_100
                 messagePrint = System.Windows.Forms.DialogResult.None;
                 m_Userselection = System.Windows.Forms.DialogResult.None;
 
-                // The badge template is released only on the normal path. Early returns inside the
-                // loop leave it loaded.
+                // The badge template is released here on the normal path, and before each early
+                // return inside the loop.
                 if (badgeLayout != null)
                 {
                     badgeLayout.UnInitTemplate();

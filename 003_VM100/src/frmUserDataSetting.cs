@@ -313,15 +313,16 @@ namespace VM_100
                 for (int i = 0; i < strFlag.Length; i++) { if (strFlag[i].Length != 0) { isUpdated = true; break; } }
                 if (!isUpdated) { return false; }
 
-                // The comparisons ignore case, so changing "smith" to "Smith" does not count as a
-                // change.
-                if (m_SelectedUser.LastName.ToLower() != txtUDSLastName.Text.ToLower()) { return true; }
-                if (m_SelectedUser.FirstName.ToLower() != txtUDSFirstName.Text.ToLower()) { return true; }
+                // Names and the email are compared exactly, so correcting "smith" to "Smith" counts
+                // as a change. The other combo boxes ignore case: filling one takes the case of a
+                // listed suggestion.
+                if (m_SelectedUser.LastName != txtUDSLastName.Text) { return true; }
+                if (m_SelectedUser.FirstName != txtUDSFirstName.Text) { return true; }
                 if (m_SelectedUser.Organization1.ToLower() != this.cboUDSOrg1.Text.ToLower()) { return true; }
                 if (m_SelectedUser.Organization2.ToLower() != this.cboUDSOrg2.Text.ToLower()) { return true; }
                 if (m_SelectedUser.PhoneNumber1.ToLower() != this.cboUDSPh1.Text.ToLower()) { return true; }
                 if (m_SelectedUser.PhoneNumber2.ToLower() != this.cboUDSPh2.Text.ToLower()) { return true; }
-                if (m_SelectedUser.Email1.ToLower() != this.cboUDSEmail.Text.ToLower()) { return true; }
+                if (m_SelectedUser.Email1 != this.cboUDSEmail.Text) { return true; }
                 return false;
             }
             catch (Exception ex)

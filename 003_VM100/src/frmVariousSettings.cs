@@ -267,12 +267,9 @@ namespace VM_100
 
                 currentPath = CRegistry.DatabasePath;
                 // The registry is updated only when the chosen database file differs from the one
-                // recorded there.
+                // recorded there, and only once the database is in the chosen folder.
                 if (CRegistry.DatabasePath != txtVSSaveToFolder.Tag.ToString())
                 {
-                    CRegistry.WriteRegistryKey(Registry.LocalMachine, "Software\\IxsaLio, Ltd.\\VM-100\\",
-                    "Path\\", "DatabaseName", this.txtVSSaveToFolder.Tag.ToString(), true);
-
                     // Only an existing database is moved. When there is no file at the current
                     // path, a template database is copied into the chosen folder instead and
                     // nothing is moved.
@@ -297,6 +294,8 @@ namespace VM_100
                     else
                     {
                         tempFilePath = CUtility.CopyTemplateDB(this.txtVSSaveToFolder.Text);
+                        CRegistry.WriteRegistryKey(Registry.LocalMachine, "Software\\IxsaLio, Ltd.\\VM-100\\",
+                        "Path\\", "DatabaseName", this.txtVSSaveToFolder.Tag.ToString(), true);
                     }
                 }
 
@@ -338,7 +337,7 @@ namespace VM_100
                     m_DataObject.DataBasePath = tempFilePath;
                     m_DataObject.ConnectDB();
 
-                    // Written again with the moved file's path once the copy and delete have
+                    // Written with the moved file's path once the copy and delete have
                     // succeeded.
                     CRegistry.WriteRegistryKey(Registry.LocalMachine, "Software\\IxsaLio, Ltd.\\VM-100\\",
                     "Path\\", "DatabaseName", tempFilePath, true);
@@ -559,6 +558,7 @@ namespace VM_100
                     this.txtVSBadgeDisplayLayout.Text = CUtility.GetFileName(this.txtVSBadgeDisplayLayout.Tag.ToString());
                 }
 
+                displayLayoutSelection.Dispose();
                 displayLayoutSelection = null;
                 this.Enabled = true;
             }
@@ -595,6 +595,7 @@ namespace VM_100
                     this.txtVSParkingPermitLayout.Text = CUtility.GetFileName(this.txtVSParkingPermitLayout.Tag.ToString());
                 }
 
+                displayLayoutSelection.Dispose();
                 displayLayoutSelection = null;
                 this.Enabled = true;
             }

@@ -1,7 +1,7 @@
 // Part of the System.Data.OleDb stand-in (see OleDbConnection.cs): turns the database engine's
 // SQL, as CData writes it, into SQLite's, and reads SQLite's rows back as that engine's types.
 //   DELETE * FROM          -> DELETE FROM
-//   #date#                 -> 'yyyy-MM-dd HH:mm:ss' (read in the current culture)
+//   #date#                 -> 'yyyy-MM-dd HH:mm:ss' (read month first, as the engine reads a date literal)
 //   = Yes, = No            -> = 1, = 0
 //   SELECT TOP n ...       -> SELECT ... LIMIT n
 //   @@IDENTITY             -> last_insert_rowid() (this connection's last inserted id)
@@ -53,7 +53,7 @@ namespace System.Data.OleDb
                 if (token.Length == 0)
                     continue;
                 if (token[0] == '#')
-                    t[s[k]] = "'" + FormatDate(DateTime.Parse(token.Trim('#', ' '), CultureInfo.CurrentCulture)) + "'";
+                    t[s[k]] = "'" + FormatDate(DateTime.Parse(token.Trim('#', ' '), CultureInfo.InvariantCulture)) + "'";
                 else if (token == "?" || (token.Length > 1 && token[0] == '@' && token[1] != '@'))
                     t[s[k]] = "@p" + parameter++;
                 else if (word == "@@identity")

@@ -174,6 +174,31 @@ namespace VM_100.Tests
                 DataRow nguyen = m_Data.AdminGetAllHosts().Tables[0].Select("[" + Res("grdHostColLastName") + "] = 'Nguyen'")[0];
                 Assert.Equal("555-2000", nguyen[Res("grdHostColPh1")]);
                 Assert.Equal("Acme's Sales", nguyen[Res("grdHostColOrg1")]);
+
+                // Edit opens the host selected last, whether by a key (Home, End, Page Down) or by a
+                // Ctrl+click that takes the other of two selected rows out.
+                Func<string, DataGridViewRow> host = name => grid.Rows.Cast<DataGridViewRow>().Single(row => (string)row.Cells[Res("grdHostColLastName")].Value == name);
+                foreach (string name in new[] { "O'Brien", "Nguyen" })
+                {
+                    grid.ClearSelection();
+                    host(name).Selected = true;
+                    if (name == "Nguyen")
+                    {
+                        host("O'Brien").Selected = true;
+                        host("O'Brien").Selected = false;
+                        typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, host("O'Brien").Index) });
+                    }
+                    string opened = null;
+                    Dialogs(edit =>
+                    {
+                        opened = Find<TextBox>(edit, "txtUDSLastName").Text;
+                        Find<Button>(edit, "btnUDSCancel").PerformClick();
+                    });
+                    Find<Button>(form, "btnHostEdit").PerformClick();
+                    Assert.Equal(name, opened);
+                }
+                host("Nguyen").Selected = true;
                 Dialogs(confirm => ClickText(confirm, "Yes"));
                 Find<Button>(form, "btnHostDelete").PerformClick();
                 Assert.Equal("O'Brien", grid.Rows.Cast<DataGridViewRow>().Single().Cells[Res("grdHostColLastName")].Value);
@@ -259,6 +284,18 @@ namespace VM_100.Tests
                 Find<ComboBox>(form, "cbVSVisitorData").SelectedIndex = 2;
                 Find<CheckBox>(form, "cbVSAutoBackUp").Checked = true;
                 TextBox folder = Find<TextBox>(form, "txtVSSaveToFolder");
+                // A folder that holds a database already: No to replacing it keeps the database where it is.
+                string taken = Path.Combine(m_Folder, "taken");
+                Directory.CreateDirectory(taken);
+                File.WriteAllText(Path.Combine(taken, CUtility.INITIALDBFILE), "");
+                folder.Text = taken;
+                folder.Tag = taken + @"\" + CUtility.INITIALDBFILE;
+                using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.No))
+                {
+                    Find<Button>(form, "cmdVSOK").PerformClick();
+                    Assert.Equal(1, answer.Count);
+                }
+                Assert.Equal(m_Data.DataBasePath, CRegistry.DatabasePath);
                 folder.Text = moved;
                 folder.Tag = moved + @"\" + CUtility.INITIALDBFILE;
                 Find<Button>(form, "cmdVSOK").PerformClick();

@@ -28,6 +28,9 @@ namespace VM_100.Tests
             DataTable table = Read("Smith,\"Acme, Inc.\",42\n", ",", false, out names);
             Assert.Equal(new object[] { "Smith", "Acme, Inc.", "42" }, table.Rows[0].ItemArray);
             Assert.Equal(new[] { "F0", "F1", "F2" }, names);
+            // A delimiter that means something in a pattern (| . +) splits like any other.
+            table = Read("Smith|\"Acme|Inc\"|42\n", "|", false, out names);
+            Assert.Equal(new object[] { "Smith", "Acme|Inc", "42" }, table.Rows[0].ItemArray);
         }
 
         [Fact]

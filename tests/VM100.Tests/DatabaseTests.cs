@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace VM_100.Tests
@@ -86,6 +88,15 @@ namespace VM_100.Tests
             return table.Rows.Cast<DataRow>().Select(row => row[column].ToString()).OrderBy(value => value).ToArray();
         }
 
+        /// <summary>Runs the steps on a machine whose regional date format puts the day first.</summary>
+        private static void DayFirst(Action steps)
+        {
+            CultureInfo saved = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            try { steps(); }
+            finally { Thread.CurrentThread.CurrentCulture = saved; }
+        }
+
         private bool VisitorExists(string firstName, string lastName)
         {
             Visitor visitor = new Visitor();
@@ -157,44 +168,53 @@ namespace VM_100.Tests
         [Fact]
         public void PreservationPeriodDeletesOnlyOlderRecords()
         {
-            int host = AddHost("Ann", "Lee", "Sales", "");
-            Visit(Reserve(host, "Old", "Visitor"), 10);
-            Visit(Reserve(host, "Twice", "Visitor"), 10);
-            int recent = Reserve(host, "Twice", "Visitor");
-            Visit(recent, 2);
-            int reserved = Reserve(host, "New", "Visitor");
-            m_Data.ApplyPreservationPeriod(1);
-            Assert.Equal(new[] { recent }, m_Appointments.GetAllAppointmentList(2).Tables["Appointments"].Rows.Cast<DataRow>().Select(row => (int)row["AppointmentID"]));
-            Assert.Equal(reserved, m_Appointments.GetAllAppointmentList(0).Tables["Appointments"].Rows[0]["AppointmentID"]);
-            Assert.False(VisitorExists("Old", "Visitor"));
-            Assert.True(VisitorExists("Twice", "Visitor"));
+            DayFirst(() =>
+            {
+                int host = AddHost("Ann", "Lee", "Sales", "");
+                Visit(Reserve(host, "Old", "Visitor"), 10);
+                Visit(Reserve(host, "Twice", "Visitor"), 10);
+                int recent = Reserve(host, "Twice", "Visitor");
+                Visit(recent, 2);
+                int reserved = Reserve(host, "New", "Visitor");
+                m_Data.ApplyPreservationPeriod(1);
+                Assert.Equal(new[] { recent }, m_Appointments.GetAllAppointmentList(2).Tables["Appointments"].Rows.Cast<DataRow>().Select(row => (int)row["AppointmentID"]));
+                Assert.Equal(reserved, m_Appointments.GetAllAppointmentList(0).Tables["Appointments"].Rows[0]["AppointmentID"]);
+                Assert.False(VisitorExists("Old", "Visitor"));
+                Assert.True(VisitorExists("Twice", "Visitor"));
+            });
         }
 
         [Fact]
         public void VisitorHistoryOfAPeriodAndOfAllPeriods()
         {
-            int host = AddHost("Ann", "Lee", "Sales", "");
-            Visit(Reserve(host, "Cy", "Earlier"), 20);
-            Visit(Reserve(host, "Di", "Lately"), 1);
-            m_Appointments.SignIn(Reserve(host, "Ed", "OnSite"));
-            CVisitor visitors = new CVisitor(m_Data);
-            Assert.Equal(DateTime.Today.AddDays(-20), visitors.GetOldestSignOutDate().Date);
-            DataTable week = visitors.GetAllVisitorRecord(DateTime.Today.AddDays(-7), DateTime.Today, false).Tables["VisitorDetails"];
-            Assert.Equal(new[] { "Lately" }, Column(week, Res("grdVisitorColLastName")));
-            DataTable all = visitors.GetAllVisitorRecord(DateTime.Today, DateTime.Today, true).Tables["VisitorDetails"];
-            Assert.Equal(new[] { "Earlier", "Lately" }, Column(all, Res("grdVisitorColLastName")));
+            DayFirst(() =>
+            {
+                int host = AddHost("Ann", "Lee", "Sales", "");
+                Visit(Reserve(host, "Cy", "Earlier"), 20);
+                Visit(Reserve(host, "Di", "Lately"), 1);
+                m_Appointments.SignIn(Reserve(host, "Ed", "OnSite"));
+                CVisitor visitors = new CVisitor(m_Data);
+                Assert.Equal(DateTime.Today.AddDays(-20), visitors.GetOldestSignOutDate().Date);
+                DataTable week = visitors.GetAllVisitorRecord(DateTime.Today.AddDays(-7), DateTime.Today, false).Tables["VisitorDetails"];
+                Assert.Equal(new[] { "Lately" }, Column(week, Res("grdVisitorColLastName")));
+                DataTable all = visitors.GetAllVisitorRecord(DateTime.Today, DateTime.Today, true).Tables["VisitorDetails"];
+                Assert.Equal(new[] { "Earlier", "Lately" }, Column(all, Res("grdVisitorColLastName")));
+            });
         }
 
         [Fact]
         public void BadgeIDsCountUpWithinADayAndStartAgainOnANewDay()
         {
-            int appointment = Reserve(AddHost("Ann", "Lee", "Sales", ""), "Cy", "Visitor");
-            Assert.Equal(1, m_Data.CreateBadgeID(true, -1));
-            m_Appointments.UpdateBadgeNumber(1, appointment);
-            Assert.Equal(2, m_Data.CreateBadgeID(true, -1));
-            Visit(appointment, 0);
-            m_Data.SetSystemData("BadgeDate", DateTime.Today.AddDays(-1).ToString());
-            Assert.Equal(1, m_Data.CreateBadgeID(true, -1));
+            DayFirst(() =>
+            {
+                int appointment = Reserve(AddHost("Ann", "Lee", "Sales", ""), "Cy", "Visitor");
+                Assert.Equal(1, m_Data.CreateBadgeID(true, -1));
+                m_Appointments.UpdateBadgeNumber(1, appointment);
+                Assert.Equal(2, m_Data.CreateBadgeID(true, -1));
+                Visit(appointment, 0);
+                m_Data.SetSystemData("BadgeDate", DateTime.Today.AddDays(-1).ToString());
+                Assert.Equal(1, m_Data.CreateBadgeID(true, -1));
+            });
         }
 
         [Fact]
@@ -213,14 +233,15 @@ namespace VM_100.Tests
 
             User desk = new User();
             desk.LoginID = "desk";
-            desk.Password = "changed";
+            desk.Password = "crossed";
             logins.UpdateUserPassword(desk);
-            Assert.Equal(CUtility.VALIDUSER, logins.ValidateUser(CUtility.RECEPTION, "desk", "changed"));
+            Assert.Equal(CUtility.VALIDUSER, logins.ValidateUser(CUtility.RECEPTION, "desk", "crossed"));
+            Assert.Equal(CUtility.INCORRECTPASSWORD, logins.ValidateUser(CUtility.RECEPTION, "desk", "croßed")); // not the same letters
 
             DataRow row = logins.GetUserDetails().Tables["AdminInfo"].Select("[" + Res("grdUserViewUser") + "] = 'desk'")[0];
             Assert.Equal(Res("grdUserViewReception"), row[Res("grdUserViewAuthority")]);
             logins.DeleteUser(Convert.ToInt32(row["UserID"]));
-            Assert.Equal(CUtility.NOUSER, logins.ValidateUser(CUtility.RECEPTION, "desk", "changed"));
+            Assert.Equal(CUtility.NOUSER, logins.ValidateUser(CUtility.RECEPTION, "desk", "crossed"));
         }
 
         [Fact]

@@ -121,6 +121,29 @@ namespace VM_100.Tests
         }
 
         [Fact]
+        public void LayoutSelectionOpensOnTheSavedLayout()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "vm100-layouts-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            foreach (string name in new[] { "A", "B", "C" })
+                File.Copy(Path.Combine(Start, "Template", "Badge", "Name Badge", "Visitor Badge.lbx"), Path.Combine(folder, name + ".lbx"));
+            try
+            {
+                using (frmBadgeLayoutSelection form = new frmBadgeLayoutSelection(Start + @"\Template\Badge", folder, "", 0, folder + @"\B.lbx"))
+                {
+                    form.Show();
+                    ((Button)form.Controls.Find("cmdBadgeLayoutOk", true)[0]).PerformClick(); // OK at once
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.EndsWith(@"\B.lbx", form.SelectedDisplayImageName);
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void CameraViewTakesAPhotoThatLoads()
         {
             using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))

@@ -156,6 +156,11 @@ namespace VM_100.Tests
         [Fact]
         public void ReservationIsListedAndLaterSignedInOnItsOwnRecord()
         {
+            User other = new User();
+            other.Initalize();
+            other.FirstName = "Al";
+            other.LastName = "O'Brien";
+            new CUser(m_Data).AddAdminUser(other);
             Show(0);
             Type("Rita", "Reed");
             Get<TextBox>("txtRecpHostName").Text = "";
@@ -163,11 +168,21 @@ namespace VM_100.Tests
             {
                 Find<TextBox>(search, "txtBoxLastName").Text = "O'Brien";
                 Find<Button>(search, "btnHostSearch").PerformClick();
-                Find<DataGridView>(search, "grdHostDetails").Rows[0].Selected = true;
+                Find<DataGridView>(search, "grdHostDetails").Rows[1].Selected = true; // the second of two
                 Find<Button>(search, "btnHostSearchOK").PerformClick();
             });
             Click("btnRecpSearchHost");
-            Assert.Equal("Ann O'Brien", Get<TextBox>("txtRecpHostName").Text);
+            Assert.Equal("Al O'Brien", Get<TextBox>("txtRecpHostName").Text);
+            // An hour that is not a whole number is refused when the box is left, and put back.
+            ComboBox hour = Get<ComboBox>("cmbRecpVIFArrivalHour");
+            hour.Focus();
+            hour.Text = "1."; // two characters, as many as the box takes
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            {
+                Get<TextBox>("txtRecpVIFDestination").Focus();
+                Assert.Equal(1, answer.Count);
+            }
+            Assert.Matches("^[0-9]{2}$", hour.Text);
             DateTimePicker arrival = Get<DateTimePicker>("dtpRecpVIFArrivalDate");
             arrival.Value = DateTime.Today.AddDays(2);
             Assert.Equal(arrival.Value.ToShortDateString(), arrival.Text); // the picker shows the date

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -179,6 +180,15 @@ namespace VM_100.Tests
             using (frmKioskInitalScreen kiosk = new frmKioskInitalScreen(data))
             {
                 kiosk.Show();
+                // An empty search flashes the search box's border, drawn on the window's own thread.
+                AdvancedControls.BlinkBorderText box = Find<AdvancedControls.BlinkBorderText>(kiosk, "txtKioskSearch");
+                int ui = Thread.CurrentThread.ManagedThreadId, drawn = 0, elsewhere = 0;
+                box.Invalidated += delegate { if (Thread.CurrentThread.ManagedThreadId == ui) drawn++; else elsewhere++; };
+                box.Text = "";
+                Find<Button>(kiosk, "btnKioskSearch").PerformClick();
+                for (int i = 0; i < 30; i++) { Application.DoEvents(); Thread.Sleep(20); } // the flash takes 250 ms
+                Assert.Equal(0, elsewhere);
+                Assert.True(drawn >= 6); // five steps and the final red
                 Find<TextBox>(kiosk, "txtKioskSearch").Text = "smith";
                 Find<Button>(kiosk, "btnKioskSearch").PerformClick();
                 Assert.Single(Find<ListBox>(kiosk, "lstKioskVisitors").Items);
