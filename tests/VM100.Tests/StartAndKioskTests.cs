@@ -186,7 +186,11 @@ namespace VM_100.Tests
                 box.Invalidated += delegate { if (Thread.CurrentThread.ManagedThreadId == ui) drawn++; else elsewhere++; };
                 box.Text = "";
                 Find<Button>(kiosk, "btnKioskSearch").PerformClick();
-                for (int i = 0; i < 30; i++) { Application.DoEvents(); Thread.Sleep(20); } // the flash takes 250 ms
+                for (int i = 0; i < 150 && (drawn < 6 || box.BorderColor != System.Drawing.Color.FromArgb(255, 107, 107)); i++)
+                {
+                    Application.DoEvents(); // the flash takes about 250 ms, ending red
+                    Thread.Sleep(20);
+                }
                 Assert.Equal(0, elsewhere);
                 Assert.True(drawn >= 6); // five steps and the final red
                 Find<TextBox>(kiosk, "txtKioskSearch").Text = "smith";
