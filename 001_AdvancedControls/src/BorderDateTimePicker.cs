@@ -45,7 +45,7 @@ namespace AdvancedControls
 
             switch (m.Msg)
             {
-                case 0x0F: //WM_PAINT (&HF)
+                case CUtility.WM_PAINT:
                     CUtility.OverrideControlBorder(m, this.m_Color, this.m_thickness, this.Width, this.Height);
                     break;
             }

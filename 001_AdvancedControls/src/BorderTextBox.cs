@@ -59,11 +59,11 @@ namespace AdvancedControls
 
             switch (m.Msg)
             {
-                case 0x85: // WM_NCPAINT   (&H85)
-                case 0x0F: // WM_PAINT     (&HF)
+                case CUtility.WM_NC_PAINT:
+                case CUtility.WM_PAINT:
                 // Cursor messages also trigger the redraw, so the border is drawn again as the
                 // mouse moves over the control.
-                case 0x20: // WM_SETCURSOR (&H20)
+                case CUtility.WM_SETCURSOR:
                     CUtility.OverrideControlBorder(m, this.m_Color, this.m_thickness, this.Width, this.Height);
                     break;
             }
