@@ -91,7 +91,7 @@ namespace AdvancedControls
                     }
                     else
                     {
-                        this.Invoke(new MethodInvoker(delegate { this.BorderColor = Color.FromArgb(255, 107, 107); }));
+                        this.Invoke(new MethodInvoker(delegate { this.BorderColor = CUtility.DefaultBorderColor; }));
                         Thread.Sleep(50);
                     }
                 }
@@ -102,7 +102,7 @@ namespace AdvancedControls
                 }
             }
 
-            this.Invoke(new MethodInvoker(delegate { this.BorderColor = Color.FromArgb(255, 107, 107); }));
+            this.Invoke(new MethodInvoker(delegate { this.BorderColor = CUtility.DefaultBorderColor; }));
         }
 
         void TextBoxUserControl_KeyDown(object sender, KeyEventArgs e)
