@@ -67,8 +67,8 @@ namespace AdvancedControls
             Control.CheckForIllegalCrossThreadCalls = false;
             m_BackGroundWorker.WorkerSupportsCancellation = true;
             m_BackGroundWorker.DoWork += new DoWorkEventHandler(m_BackGroundWorker_DoWork);
-            this.MouseClick += new MouseEventHandler(TextBoxUserControl_MouseClick);
-            this.KeyDown += new KeyEventHandler(TextBoxUserControl_KeyDown);
+            this.MouseClick += new MouseEventHandler(BlinkBorderText_MouseClick);
+            this.KeyDown += new KeyEventHandler(BlinkBorderText_KeyDown);
         }
 
         #region Subscribed EventHandlers
@@ -105,7 +105,7 @@ namespace AdvancedControls
             this.Invoke(new MethodInvoker(delegate { this.BorderColor = CUtility.DefaultBorderColor; }));
         }
 
-        void TextBoxUserControl_KeyDown(object sender, KeyEventArgs e)
+        void BlinkBorderText_KeyDown(object sender, KeyEventArgs e)
         {
             // While the hint is showing, Delete, Right and Down are marked handled. Key names are
             // compared as strings.
@@ -116,7 +116,7 @@ namespace AdvancedControls
             }
         }
 
-        void TextBoxUserControl_MouseClick(object sender, MouseEventArgs e)
+        void BlinkBorderText_MouseClick(object sender, MouseEventArgs e)
         {
             // A click clears the hint so typing starts in an empty box.
             if (this.Text == this.DefaultText)
