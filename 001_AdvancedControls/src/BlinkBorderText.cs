@@ -107,9 +107,8 @@ namespace AdvancedControls
 
         void BlinkBorderText_KeyDown(object sender, KeyEventArgs e)
         {
-            // While the hint is showing, Delete, Right and Down are marked handled. Key names are
-            // compared as strings.
-            if (e.KeyCode.ToString() == "Delete" || e.KeyCode.ToString() == "Right" || e.KeyCode.ToString() == "Down")
+            // While the hint is showing, Delete, Right and Down are marked handled.
+            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Right || e.KeyCode == Keys.Down)
             {
                 if (this.Text == this.DefaultText)
                     e.Handled = true;
