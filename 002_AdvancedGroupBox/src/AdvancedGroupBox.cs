@@ -14,7 +14,7 @@ namespace AdvancedGroupBox
 	{
 		private System.ComponentModel.IContainer components; 
 
-		#region Single Step 1 : Creating Private variables
+		#region Creating Private variables
 		private String GroupBoxTitle =  "Advanced GroupBox";
 		private float GroupBoxBorderThickness = 1F;
 		private Color GroupBoxBorderColor =  Color.Black;
@@ -25,7 +25,7 @@ namespace AdvancedGroupBox
 		private bool TopFlat = false;
 		#endregion
 
-		#region Single Step 2 : Constructor
+		#region Constructor
 		public AdvancedGroupBox()
 		{
 			InitializeComponent();
@@ -34,7 +34,7 @@ namespace AdvancedGroupBox
 		}
 		#endregion
 
-		#region Single Step 3 : Initializing Window styles, adds capability for double-buffering, transparent back color and UserPaint
+		#region Initializing Window styles, adds capability for double-buffering, transparent back color and UserPaint
 		private void InitializeStyles()
 		{
 			// Double buffering combined with painting only in WM_PAINT keeps resizes from
@@ -46,7 +46,7 @@ namespace AdvancedGroupBox
 		}
 		#endregion
 
-		#region Single Step 4 : Initialize Default value
+		#region Initialize Default value
 		private void InitializeGroupBox()
 		{
 			components = new System.ComponentModel.Container();
@@ -58,7 +58,7 @@ namespace AdvancedGroupBox
 		}
 		#endregion
 
-		#region Single Step 5 : Public Properties (Appearance category)
+		#region Public Properties (Appearance category)
 		[Category("Appearance"),
 		Description("Title of the group box.")]
 		public String BoxTitle
@@ -181,7 +181,7 @@ namespace AdvancedGroupBox
 		}
 		#endregion
 		
-		#region Single Step 6 : Windows related code.
+		#region Windows related code.
 
 		/// <summary>
 		/// The outline is computed from Width and Height, so every resize must force a full
@@ -205,7 +205,7 @@ namespace AdvancedGroupBox
 		}
 		#endregion
 
-		#region Single Step 7 : Overriden the OnPaint event to paint custom graphics with role to act as a GroupBox container.
+		#region Overriden the OnPaint event to paint custom graphics with role to act as a GroupBox container.
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			// Container first, title second, so the caption text lands on top of the filled box.
@@ -214,7 +214,7 @@ namespace AdvancedGroupBox
 		}
 		#endregion
 
-		#region Single Step 8 : Method for drawing title on top of the AdvancedGroupBox
+		#region Method for drawing title on top of the AdvancedGroupBox
 		private void DrawTitle(Graphics g)
 		{
 			// Only an exactly empty title skips drawing.
@@ -251,7 +251,7 @@ namespace AdvancedGroupBox
 		}
 		#endregion
 
-		#region Single Step 9 : Method for drawing container for the AdvancedGroupBox
+		#region Method for drawing container for the AdvancedGroupBox
 		private void DrawGroup(Graphics g)
 		{
 			// This setting stays on the shared Graphics, so DrawTitle also draws with
