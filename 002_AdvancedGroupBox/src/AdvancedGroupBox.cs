@@ -266,13 +266,13 @@ namespace AdvancedGroupBox
 			
 			// EdgeWidth sets the arc rectangle's horizontal size and EdgeHeight its vertical size.
 			// Both are truncated, so 2.9 becomes 2.
-			int HeightAsInt = (int)GroupBoxEdgeWidth;
-			int WidthAsInt = (int)GroupBoxEdgeHeight ;
+			int EdgeWidthAsInt = (int)GroupBoxEdgeWidth;
+			int EdgeHeightAsInt = (int)GroupBoxEdgeHeight ;
 			// Places the right and bottom corner arcs so they end one pixel inside the client
 			// area. With the defaults, 300 - (1 + 1) = 298, and a 1-pixel arc there spans 298 to
 			// 299.
-			int LeftArcX = (int)(this.Width - (HeightAsInt + 1));
-			int LeftArcY = (int)(this.Height - (WidthAsInt + 1));
+			int RightArcX = (int)(this.Width - (EdgeWidthAsInt + 1));
+			int BottomArcY = (int)(this.Height - (EdgeHeightAsInt + 1));
 
 			// If both flags are set, only the top is drawn flat.
 			if(TopFlat)
@@ -280,27 +280,27 @@ namespace AdvancedGroupBox
 				// Flat corners still use tiny 1x1 arcs, so every branch adds four figures in the
 				// order top-left, top-right, bottom-right, bottom-left.
 				ContainerPath.AddArc(0, 0, 1, 1, 180, 90);
-				ContainerPath.AddArc((int)(LeftArcX+HeightAsInt-1), 0, 1, 1, 270, 90);
+				ContainerPath.AddArc((int)(RightArcX+EdgeWidthAsInt-1), 0, 1, 1, 270, 90);
 								
-				ContainerPath.AddArc((int)LeftArcX, (int)LeftArcY, HeightAsInt, WidthAsInt, 360, 90);   
-				ContainerPath.AddArc(0, (int)LeftArcY, HeightAsInt, WidthAsInt, 90, 90);	
+				ContainerPath.AddArc((int)RightArcX, (int)BottomArcY, EdgeWidthAsInt, EdgeHeightAsInt, 360, 90);   
+				ContainerPath.AddArc(0, (int)BottomArcY, EdgeWidthAsInt, EdgeHeightAsInt, 90, 90);	
 			}
 			else if (BottomFlat)
 			{
-				ContainerPath.AddArc(0,0,HeightAsInt, WidthAsInt, 180, 90);
-				ContainerPath.AddArc((int)LeftArcX, 0, HeightAsInt, WidthAsInt, 270, 90);
+				ContainerPath.AddArc(0,0,EdgeWidthAsInt, EdgeHeightAsInt, 180, 90);
+				ContainerPath.AddArc((int)RightArcX, 0, EdgeWidthAsInt, EdgeHeightAsInt, 270, 90);
 
-				ContainerPath.AddArc(LeftArcX+(HeightAsInt-1),(int)LeftArcY+(WidthAsInt-1),1,1,360,90); 
-				ContainerPath.AddArc(0, (int)(LeftArcY+(WidthAsInt-1)),1,1,90,90);		
+				ContainerPath.AddArc(RightArcX+(EdgeWidthAsInt-1),(int)BottomArcY+(EdgeHeightAsInt-1),1,1,360,90); 
+				ContainerPath.AddArc(0, (int)(BottomArcY+(EdgeHeightAsInt-1)),1,1,90,90);		
 											
 			}
 			else
 			{
-				ContainerPath.AddArc(0,0,HeightAsInt, WidthAsInt, 180, 90);
-				ContainerPath.AddArc((int)LeftArcX, 0, HeightAsInt, WidthAsInt, 270, 90);
+				ContainerPath.AddArc(0,0,EdgeWidthAsInt, EdgeHeightAsInt, 180, 90);
+				ContainerPath.AddArc((int)RightArcX, 0, EdgeWidthAsInt, EdgeHeightAsInt, 270, 90);
 
-				ContainerPath.AddArc((int)LeftArcX, (int)LeftArcY, HeightAsInt, WidthAsInt, 360, 90);   
-				ContainerPath.AddArc(0, (int)LeftArcY, HeightAsInt, WidthAsInt, 90, 90);	
+				ContainerPath.AddArc((int)RightArcX, (int)BottomArcY, EdgeWidthAsInt, EdgeHeightAsInt, 360, 90);   
+				ContainerPath.AddArc(0, (int)BottomArcY, EdgeWidthAsInt, EdgeHeightAsInt, 90, 90);	
 			
 
 			}
