@@ -271,8 +271,8 @@ namespace AdvancedGroupBox
 			// Places the right and bottom corner arcs so they end one pixel inside the client
 			// area. With the defaults, 300 - (1 + 1) = 298, and a 1-pixel arc there spans 298 to
 			// 299.
-			int RightArcX = (int)(this.Width - (EdgeWidthAsInt + 1));
-			int BottomArcY = (int)(this.Height - (EdgeHeightAsInt + 1));
+			int RightArcX = this.Width - (EdgeWidthAsInt + 1);
+			int BottomArcY = this.Height - (EdgeHeightAsInt + 1);
 
 			// If both flags are set, only the top is drawn flat.
 			if(TopFlat)
@@ -280,27 +280,27 @@ namespace AdvancedGroupBox
 				// Flat corners still use tiny 1x1 arcs, so every branch adds four figures in the
 				// order top-left, top-right, bottom-right, bottom-left.
 				ContainerPath.AddArc(0, 0, 1, 1, 180, 90);
-				ContainerPath.AddArc((int)(RightArcX+EdgeWidthAsInt-1), 0, 1, 1, 270, 90);
+				ContainerPath.AddArc(RightArcX+EdgeWidthAsInt-1, 0, 1, 1, 270, 90);
 								
-				ContainerPath.AddArc((int)RightArcX, (int)BottomArcY, EdgeWidthAsInt, EdgeHeightAsInt, 360, 90);   
-				ContainerPath.AddArc(0, (int)BottomArcY, EdgeWidthAsInt, EdgeHeightAsInt, 90, 90);	
+				ContainerPath.AddArc(RightArcX, BottomArcY, EdgeWidthAsInt, EdgeHeightAsInt, 360, 90);   
+				ContainerPath.AddArc(0, BottomArcY, EdgeWidthAsInt, EdgeHeightAsInt, 90, 90);	
 			}
 			else if (BottomFlat)
 			{
 				ContainerPath.AddArc(0,0,EdgeWidthAsInt, EdgeHeightAsInt, 180, 90);
-				ContainerPath.AddArc((int)RightArcX, 0, EdgeWidthAsInt, EdgeHeightAsInt, 270, 90);
+				ContainerPath.AddArc(RightArcX, 0, EdgeWidthAsInt, EdgeHeightAsInt, 270, 90);
 
-				ContainerPath.AddArc(RightArcX+(EdgeWidthAsInt-1),(int)BottomArcY+(EdgeHeightAsInt-1),1,1,360,90); 
-				ContainerPath.AddArc(0, (int)(BottomArcY+(EdgeHeightAsInt-1)),1,1,90,90);		
+				ContainerPath.AddArc(RightArcX+(EdgeWidthAsInt-1),BottomArcY+(EdgeHeightAsInt-1),1,1,360,90); 
+				ContainerPath.AddArc(0, BottomArcY+(EdgeHeightAsInt-1),1,1,90,90);		
 											
 			}
 			else
 			{
 				ContainerPath.AddArc(0,0,EdgeWidthAsInt, EdgeHeightAsInt, 180, 90);
-				ContainerPath.AddArc((int)RightArcX, 0, EdgeWidthAsInt, EdgeHeightAsInt, 270, 90);
+				ContainerPath.AddArc(RightArcX, 0, EdgeWidthAsInt, EdgeHeightAsInt, 270, 90);
 
-				ContainerPath.AddArc((int)RightArcX, (int)BottomArcY, EdgeWidthAsInt, EdgeHeightAsInt, 360, 90);   
-				ContainerPath.AddArc(0, (int)BottomArcY, EdgeWidthAsInt, EdgeHeightAsInt, 90, 90);	
+				ContainerPath.AddArc(RightArcX, BottomArcY, EdgeWidthAsInt, EdgeHeightAsInt, 360, 90);   
+				ContainerPath.AddArc(0, BottomArcY, EdgeWidthAsInt, EdgeHeightAsInt, 90, 90);	
 			
 
 			}
