@@ -220,18 +220,12 @@ namespace AdvancedGroupBox
 			// Only an exactly empty title skips drawing.
 			if(GroupBoxTitle == String.Empty) return;
 
-			SizeF ActualSize = g.MeasureString(GroupBoxTitle,Font);
-			Size RoundedSize = ActualSize.ToSize();
-
 			System.Drawing.Drawing2D.GraphicsPath TitlePath = new GraphicsPath();
 
 			Brush TitleBackColor = new SolidBrush(this.BackgroundColor);
 			Brush MyBrush = new SolidBrush(this.BackgroundColor);
 			Pen MyPen = new Pen(MyBrush);
 			SolidBrush drawBrush = new SolidBrush(this.ForeColor);
-
-			int HeightAsInt = (int)GroupBoxEdgeWidth;
-			int WidthAsInt = (int)GroupBoxEdgeHeight ;
 
 			TitlePath.CloseAllFigures();
 			g.FillPath(TitleBackColor,TitlePath);
