@@ -88,25 +88,25 @@ namespace VM_100
                 ds = m_DataObject.IsUserAvailable(loginID);
                 if (ds.Tables["Users"].Rows.Count == 0 )
                 {
-                    return -1; /*Invalid Login*/
+                    return CUtility.NOUSER; /*Invalid Login*/
                 }
                 else
                 {
                     string dbPassword = ds.Tables["Users"].Rows[0]["Password"].ToString();
                     if (string.CompareOrdinal(dbPassword, password) != 0)
                     {
-                        return -2;/* Invalid Password*/
+                        return CUtility.INCORRECTPASSWORD;/* Invalid Password*/
                     }
 
                     int forClientUser = Convert.ToInt16(ds.Tables["Users"].Rows[0]["UserRights"]);
-                    if (forClientUser == 2 && userPrefrence == 1)
+                    if (forClientUser == CUtility.RECEPTION && userPrefrence == CUtility.ADMININISTRATOR)
                     {
-                        return -3;/* Invalid User*/
+                        return CUtility.NOENOUGHTRIGHTS;/* Invalid User*/
                     }
 
 
 
-                    return 1;/*Valid user*/
+                    return CUtility.VALIDUSER;/*Valid user*/
                 }
             }
             catch (Exception e)
