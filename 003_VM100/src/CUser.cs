@@ -98,8 +98,8 @@ namespace VM_100
                         return CUtility.INCORRECTPASSWORD;/* Invalid Password*/
                     }
 
-                    int forClientUser = Convert.ToInt16(ds.Tables["Users"].Rows[0]["UserRights"]);
-                    if (forClientUser == CUtility.RECEPTION && userPrefrence == CUtility.ADMININISTRATOR)
+                    int userRights = Convert.ToInt16(ds.Tables["Users"].Rows[0]["UserRights"]);
+                    if (userRights == CUtility.RECEPTION && userPrefrence == CUtility.ADMININISTRATOR)
                     {
                         return CUtility.NOENOUGHTRIGHTS;/* Invalid User*/
                     }
