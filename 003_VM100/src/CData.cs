@@ -983,12 +983,12 @@ namespace VM_100
                 firstname = "";
                 lastname = "";
                 char splitChar = ' ';
-                if (SystemTable.NamePattern == 0)
+                if (SystemTable.NamePattern == (int)CThreeWayType.FIRST)
                 {
                     splitChar = ',';
                 }
                 string[] parts = fullName.Split(splitChar);
-                if (SystemTable.NamePattern == 1)
+                if (SystemTable.NamePattern == (int)CThreeWayType.SECOND)
                 {
                     firstname = parts[0];
                     for (int i = 1; i < parts.Length; i++)
@@ -1423,7 +1423,7 @@ namespace VM_100
                 string selectCommand = "";
 
                 selectCommand = "SELECT TOP 20 CategoryValue as " + field + " FROM [UserDetail] WHERE categoryID =" + categoryID;
-                if (categoryID == 4)
+                if (categoryID == CUtility.EMAIL1)
                     selectCommand = "SELECT TOP 20 mid(CategoryValue,instr(CategoryValue,'@'),Len(CategoryValue))as " + field + " FROM [UserDetail] WHERE categoryID =" + categoryID + " and CategoryValue like '%@%'";
 
                 selectCommand += " ORDER BY UserDetail.DateModified desc";
@@ -1545,17 +1545,17 @@ namespace VM_100
         {
             try
             {
-                InsertIntoUserDetails(0, User.Organization1);
-                InsertIntoUserDetails(1, User.Organization2);
-                InsertIntoUserDetails(2, User.PhoneNumber1);
-                InsertIntoUserDetails(3, User.PhoneNumber2);
+                InsertIntoUserDetails(CUtility.ORGANIZATION1, User.Organization1);
+                InsertIntoUserDetails(CUtility.ORGANIZATION2, User.Organization2);
+                InsertIntoUserDetails(CUtility.PHONENUMBER1, User.PhoneNumber1);
+                InsertIntoUserDetails(CUtility.PHONENYMBER2, User.PhoneNumber2);
               
                 string email=User.Email1;
                 int atIndex=email.IndexOf ("@");
                 if (atIndex > 0)
                 {
                     email = User.Email1.Substring (atIndex);
-                    InsertIntoUserDetails(4, email);
+                    InsertIntoUserDetails(CUtility.EMAIL1, email);
 
                 }
             }
@@ -1978,10 +1978,10 @@ namespace VM_100
                     int authority = Convert.ToInt16(dRow["UserRights"].ToString());
                     switch (authority)
                     {
-                        case 1:
+                        case CUtility.ADMININISTRATOR:
                             userRow[CUtility.GetResourceString("grdUserViewAuthority")] = CUtility.GetResourceString("grdUserViewAdministrator");
                             break;
-                        case 2:
+                        case CUtility.RECEPTION:
                             userRow[CUtility.GetResourceString("grdUserViewAuthority")] = CUtility.GetResourceString("grdUserViewReception");
                             break;
                     }
