@@ -318,9 +318,9 @@ namespace VM_100
                 selectCommand = selectCommand.Remove(selectCommand.Length - 1);
                 selectCommand += whereClause[status];
 
-                OleDbDataAdapter systemTable = new OleDbDataAdapter(selectCommand, m_DBConnection);
-                systemTable.Fill(appSet, "Appointment");
-                systemTable = null;
+                OleDbDataAdapter appTable = new OleDbDataAdapter(selectCommand, m_DBConnection);
+                appTable.Fill(appSet, "Appointment");
+                appTable = null;
 
                 return appSet;
 
@@ -349,17 +349,17 @@ namespace VM_100
                 if (parameter == "VISITORNAME" || parameter == "VISITORFNAME" || parameter == "VISITORLNAME")
                 {
                     int nameDisplay = 1;
-                    int description1 = 1;
+                    int lastNameDisplay = 1;
 
-                    bool nameDisplayIsMachine = (nameDisplay != 0 && description1 != 0);
+                    bool showFullName = (nameDisplay != 0 && lastNameDisplay != 0);
                     if (parameter == "VISITORNAME")
-                        return (nameDisplayIsMachine);
+                        return (showFullName);
 
                     else if (parameter == "VISITORFNAME" && nameDisplay != 0)
-                        return (!nameDisplayIsMachine);
+                        return (!showFullName);
 
-                    else if (parameter == "VISITORLNAME" && description1 != 0)
-                        return (!nameDisplayIsMachine);
+                    else if (parameter == "VISITORLNAME" && lastNameDisplay != 0)
+                        return (!showFullName);
 
                     else
                         return false;
@@ -399,10 +399,10 @@ namespace VM_100
 			try
 			{
 				string selectQuery = "SELECT [UserID] FROM [User] where UserRights = 1";
-				OleDbDataAdapter orderDetailListTable = new OleDbDataAdapter(selectQuery,m_DBConnection);
-				DataSet orderSet	= new DataSet("Admin");
-				orderDetailListTable.Fill(orderSet);
-				return orderSet;
+				OleDbDataAdapter adminTable = new OleDbDataAdapter(selectQuery,m_DBConnection);
+				DataSet adminSet	= new DataSet("Admin");
+				adminTable.Fill(adminSet);
+				return adminSet;
 			}
 			catch(Exception ex)
 			{
@@ -416,13 +416,13 @@ namespace VM_100
 		{
 			try
 			{
-				OleDbDataAdapter orderDetailListTable;
-				DataSet orderSet	= new DataSet();
+				OleDbDataAdapter userTable;
+				DataSet userSet	= new DataSet();
 				string selectQuery		= "SELECT UserID,UserRights ,Password FROM [User] where LoginId =?";
-				orderDetailListTable	= new OleDbDataAdapter(selectQuery,m_DBConnection);
-				AddTextParameter(orderDetailListTable.SelectCommand, loginID);
-				orderDetailListTable.Fill(orderSet,"Users");
-				return orderSet;
+				userTable	= new OleDbDataAdapter(selectQuery,m_DBConnection);
+				AddTextParameter(userTable.SelectCommand, loginID);
+				userTable.Fill(userSet,"Users");
+				return userSet;
 			}
 			catch(Exception ex)
 			{
@@ -838,8 +838,8 @@ namespace VM_100
             {
                 string selectCommand = "SELECT Visitor.LastName as [" + CUtility.GetResourceString("txtRecpERSurname") + "], Visitor.FirstName as [" + CUtility.GetResourceString("txtRecpERFirstName") + "] ,Visitor.Company as [" + CUtility.GetResourceString("txtRecpERCompany") + "] ,App.Destination as [" + CUtility.GetResourceString("txtRecpERDestination") + "] ,iif(User.UserRights = 0,'---',User.FullName) as [" + CUtility.GetResourceString("txtRecpERHost") + "], iif(User.UserRights = 0,'---',User.Organization1) as [" + CUtility.GetResourceString("txtRecpERHostOrganization1") + "] FROM Appointment as App,Visitor,[User] WHERE Visitor.VisitorID= App.VisitorID and User.UserID = App.UserID and App.Status= 1 ORDER BY User.FullName,Visitor.Company,User.Organization1";
 
-                OleDbDataAdapter loginTable = new OleDbDataAdapter(selectCommand, m_DBConnection);
-                loginTable.Fill(reportDS, "ER");
+                OleDbDataAdapter reportTable = new OleDbDataAdapter(selectCommand, m_DBConnection);
+                reportTable.Fill(reportDS, "ER");
 
             }
             catch (Exception ex)
@@ -1100,11 +1100,11 @@ namespace VM_100
                 {
                     for (int row = 0; row < rows; row++)
                     {
-                        int appointerID = Convert.ToInt32(appDetails.Tables["Appointments"].Rows[row][0].ToString());
+                        int appointmentID = Convert.ToInt32(appDetails.Tables["Appointments"].Rows[row][0].ToString());
                         int visitorID = Convert.ToInt32(appDetails.Tables["Appointments"].Rows[row][1].ToString());
                         // The appointment must be deleted before the visitor check. Otherwise the
                         // visitor would always still have at least this appointment.
-                        DeleteAppointment(appointerID);
+                        DeleteAppointment(appointmentID);
                         DataSet visitorAppDetails = GetVistorAppointments(visitorID);
                         // A visitor with a later appointment inside the retention period is kept.
                         if (visitorAppDetails.Tables["UserAppointment"].Rows.Count == 0)
@@ -1161,7 +1161,7 @@ namespace VM_100
         {
             try
             {
-                DataSet receptionData = new DataSet("CSVDetails");
+                DataSet csvData = new DataSet("CSVDetails");
                 string[] csvLineArray = File.ReadAllLines(filename);
                 if (csvLineArray.Length == 0)
                 {
@@ -1228,9 +1228,9 @@ namespace VM_100
                     dataRow.ItemArray = dRow;
                     dt.Rows.Add(dataRow);
                 }
-                receptionData.Tables.Add(dt);
+                csvData.Tables.Add(dt);
                 lineList = null;
-                return receptionData;
+                return csvData;
             }
             catch (Exception ex)
             {
@@ -1276,16 +1276,16 @@ namespace VM_100
 
         public DataSet GetCSVFileData(string filename)
         {
-            DataSet receptionData = new DataSet("CSVDetails");
+            DataSet csvData = new DataSet("CSVDetails");
             try
             {
                 string csvFileNameOnly = Path.GetFileName(filename);
                 // The file name is the table within the directory-level connection opened by
                 // ConnectCSV.
                 OleDbDataAdapter fileDataAdapter = new OleDbDataAdapter("SELECT * FROM [" + csvFileNameOnly + "]", m_CSVConnection);
-                fileDataAdapter.Fill(receptionData);
+                fileDataAdapter.Fill(csvData);
 
-                if (receptionData.Tables[0].Rows.Count < 1)
+                if (csvData.Tables[0].Rows.Count < 1)
                 {
                     throw new Exception(CUtility.GetResourceString("msgHostImportInvalidFile"));
                 }
@@ -1294,7 +1294,7 @@ namespace VM_100
             {
                 throw new Exception(CUtility.GetResourceString("msgHostImportInvalidFile"));
             }
-            return receptionData;
+            return csvData;
         }
 
         //imports the mapped host list passed in through mappedUserList into the user table.
@@ -1511,16 +1511,16 @@ namespace VM_100
                 insertcommand.ExecuteNonQuery();
                 insertcommand = null;
 
-                DataSet setApp = new DataSet();
-                int appID = 0;
+                DataSet setUser = new DataSet();
+                int userID = 0;
                 string selectCommand2 = "SELECT @@IDENTITY AS LastID";
-                OleDbDataAdapter appTable = new OleDbDataAdapter(selectCommand2, m_DBConnection);
-                appTable.Fill(setApp, "UserDetails");
-                if (setApp.Tables["UserDetails"].Rows.Count > 0)
+                OleDbDataAdapter userTable = new OleDbDataAdapter(selectCommand2, m_DBConnection);
+                userTable.Fill(setUser, "UserDetails");
+                if (setUser.Tables["UserDetails"].Rows.Count > 0)
                 {
-                    appID = Convert.ToInt32(setApp.Tables[0].Rows[0][0]);
+                    userID = Convert.ToInt32(setUser.Tables[0].Rows[0][0]);
                 }
-                appTable = null;
+                userTable = null;
 
 
                 // During a bulk import (displayMessage false), the detail lists are rebuilt once
@@ -1529,7 +1529,7 @@ namespace VM_100
                 {
                     UpdateUserDetailTable(User);
                 }
-                return appID;
+                return userID;
             }
             catch (Exception ex)
             {
