@@ -301,7 +301,6 @@ namespace VM_100
 
                 string selectCommand = "SELECT ";
 
-                string[,] arrayColumn = arrayAppGridAlias;
                 DataSet receptionSetting = GetSystemData();
 
                 // The loop and the trailing-comma removal rely on at least one column being
@@ -310,7 +309,7 @@ namespace VM_100
                 for (int i = 0; i < fieldCount; i++)
                 {
                     if (IsRequired(arrayAppGrid[status, i], receptionSetting))
-                        selectCommand = selectCommand + arrayColumn[status, i] + ",";
+                        selectCommand = selectCommand + arrayAppGridAlias[status, i] + ",";
 
                 }
                 // Removes the comma left after the last selected column before the FROM clause is
@@ -725,15 +724,14 @@ namespace VM_100
         {
             try
             {
-                 Bitmap bitmapImage = photo;
-                if (bitmapImage==null)
+                if (photo==null)
                     return;
 
                 string commandString = "";
                 commandString = "UPDATE visitor SET Photo= @Photo where visitorid= " + visitorID;
                 OleDbCommand command = new OleDbCommand(commandString, m_DBConnection);
                 MemoryStream memoryStream = new MemoryStream();
-                bitmapImage.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Bmp);
+                photo.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Bmp);
                 byte[] image = memoryStream.ToArray();
                 OleDbParameter parameter = command.Parameters.Add("@image", OleDbType.Binary);
                 parameter.Value = image;
@@ -2001,7 +1999,6 @@ namespace VM_100
         /// </summary>
         public bool UpdateUserPassword(User User)
         {
-            DataSet orderDetailListTable = new DataSet();
             try
             {
                 string selectString = "UPDATE [User] SET [Password] = ? WHERE [LoginID] = ?";
