@@ -19,7 +19,7 @@ namespace VM_100
         /// Holds the "PreservePhoto" setting, which SavePhotograph reads. The "Photograph" setting
         /// is held in m_PhotographButton.
         /// </summary>
-        string m_Photograph = "";
+        string m_PreservePhoto = "";
 
         string m_Preview = "";
 
@@ -244,7 +244,7 @@ namespace VM_100
                 // one then keep their earlier values.
                 m_PhotographButton = GetConfigValue("Photograph");
 
-                m_Photograph = GetConfigValue("PreservePhoto");
+                m_PreservePhoto = GetConfigValue("PreservePhoto");
 
                 m_Preview = GetConfigValue("Preview");
 
@@ -455,7 +455,7 @@ namespace VM_100
         {
             get
             {
-                int save = Convert.ToInt32(m_Photograph);
+                int save = Convert.ToInt32(m_PreservePhoto);
 
                 // Every stored value except PRESERVE_PHOTO_OFF means the photo is kept.
                 if (save == (int)CConfigValueE.PRESERVE_PHOTO_OFF)
@@ -469,7 +469,7 @@ namespace VM_100
             set
             {
                 // Stores true as "1" and false as "0", the same form the getter parses.
-                m_Photograph = Convert.ToInt32(value).ToString();
+                m_PreservePhoto = Convert.ToInt32(value).ToString();
             }
         }
 
