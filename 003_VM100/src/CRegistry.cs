@@ -84,17 +84,17 @@ namespace VM_100
         {
             try
             {
-                string strX64 = "";
+                string strValue = "";
                 // Opened read-only, and closed once the value is read.
                 RegistryKey objRegistryKey = root.OpenSubKey(subkey);
                 if (objRegistryKey == null)
                 {
                     return "";
                 }
-                strX64 = objRegistryKey.GetValue(name, defaultValue).ToString();
+                strValue = objRegistryKey.GetValue(name, defaultValue).ToString();
                 objRegistryKey.Close();
 
-                return strX64;
+                return strValue;
             }
             catch (Exception dataError)
             {
