@@ -640,9 +640,9 @@ namespace VM_100
 
 				File.Copy(DBFile, backUpFile, true);
 
-				string[] fileNuber = Directory.GetFiles(backUpFolder, GetResourceString("CUtilityBMBType"));
+				string[] backUpFiles = Directory.GetFiles(backUpFolder, GetResourceString("CUtilityBMBType"));
 
-				int number = fileNuber.Length;
+				int number = backUpFiles.Length;
        
 				if (number <= CUtility.LOGINTIMEOUT)
 				{
@@ -655,11 +655,11 @@ namespace VM_100
 
 				for (i = 0; i < number; i ++)
 				{
-					DateTime tempTime = Directory.GetCreationTime(fileNuber[i]);
+					DateTime tempTime = Directory.GetCreationTime(backUpFiles[i]);
 
 					if(tempTime < creationTime)
 					{
-						oldestFile = fileNuber[i];
+						oldestFile = backUpFiles[i];
 						creationTime = tempTime;
 					}
 				}
