@@ -56,9 +56,9 @@ namespace VM_100
 					return true;
 				}
 				// Names are compared exactly, including case.
-				foreach (string plotter in InstalledPrinters)
+				foreach (string installedPrinter in InstalledPrinters)
 				{
-					if (plotter == printer)
+					if (installedPrinter == printer)
 					{
 						Marshal.ReleaseComObject(documentPrint);
 						documentPrint = null;
