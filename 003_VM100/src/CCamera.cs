@@ -16,7 +16,7 @@ namespace VM_100
             GC.Collect();
             GC.WaitForPendingFinalizers();
 
-            m_handle = Convert.ToInt32(handle);
+            m_handle = handle;
 
          
         }
