@@ -158,7 +158,7 @@ namespace VM_100
 						// settings.
 						dbData.RefreshSystemData();
 						// Do the driver check - all modes except kiosk check
-						if (frmInitialAct.UserPrefrence != 3)
+						if (frmInitialAct.UserPrefrence != VM_100.CUtility.KIOSK)
 						{
 							string printerName = dbData.SystemTable.BadgePrinter;
 							if (printerName == string.Empty)
@@ -181,7 +181,7 @@ namespace VM_100
 						dlgInfo = null;
 
 						// Go to specific tab based on user choice
-						if(frmInitialAct.UserPrefrence == 1)
+						if(frmInitialAct.UserPrefrence == VM_100.CUtility.ADMININISTRATOR)
 						{
 							if (!VM_100.CUtility.DoesUserHaveAdminPrivilege())
 							{
@@ -196,12 +196,12 @@ namespace VM_100
 							}
 						}
 						// UserPrefrence is 1 for admin, 2 for reception and 3 for kiosk.
-						if(frmInitialAct.UserPrefrence == 2)
+						if(frmInitialAct.UserPrefrence == VM_100.CUtility.RECEPTION)
 						{
 							VM_100.frmReception frmRecep = new VM_100.frmReception(dbData);
 							dlgToReturn = frmRecep.ShowDialog();
 						}
-						if(frmInitialAct.UserPrefrence == 3)
+						if(frmInitialAct.UserPrefrence == VM_100.CUtility.KIOSK)
 						{
 							// Kiosk mode starts only when the badge printer is installed and
 							// online; otherwise the activation form opens again.
