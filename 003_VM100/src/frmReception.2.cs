@@ -76,7 +76,7 @@ namespace VM_100
                 // by its controlProperties[i, 0] value, so hidden fields take no rows.
                 int j = 3;
 
-                int rowHeight = 0;
+                int columnSpan = 0;
 
 
                 //we have 10 fields in visitor information
@@ -90,7 +90,7 @@ namespace VM_100
 
                     // The second controlProperties value is passed to AddControls as the column
                     // span. It is overwritten with 1 below whenever j < 13.
-                    rowHeight = controlProperties[i, 1];
+                    columnSpan = controlProperties[i, 1];
 
                     // While the row counter is still below 13, every field spans one column. A
                     // DISPLAY_NONE field is shown read-only instead of being dropped. Because j
@@ -107,7 +107,7 @@ namespace VM_100
                             tblPanelRecpVIFArrival.ColumnStyles[4].Width = 0;
                             tblPanelRecpVIFArrival.ColumnStyles[5].Width = 0;
                         }
-                        rowHeight = 1;
+                        columnSpan = 1;
 
                         if (controlStatus == VM_100Globalization.Status.DISPLAY_NONE)
                         {
@@ -141,7 +141,7 @@ namespace VM_100
                         // The first controlProperties value goes into AddControls' last parameter,
                         // named rowspan. There it chooses which row heights are set: 3 sets three
                         // rows, and any other value sets two.
-                        AddControls(controlStatus, tblPanelVIF, flp, VIFArray[i, 1], (Label)VIFArray[i, 2], j, rowHeight, controlProperties[i, 0]);
+                        AddControls(controlStatus, tblPanelVIF, flp, VIFArray[i, 1], (Label)VIFArray[i, 2], j, columnSpan, controlProperties[i, 0]);
 
                         // Example: Title, LastName and FirstName all shown put them at rows 3, 5
                         // and 7, and the next field starts at row 9. A shown Arrival adds 3
@@ -300,16 +300,16 @@ namespace VM_100
         /// This is adding all the controls depending on the settings from administration.
         /// </summary>
         /// <param name="status"></param>
-        /// <param name="groupbox"></param>
-        /// <param name="text"></param>
+        /// <param name="layoutPanel"></param>
+        /// <param name="labelPanel"></param>
         /// <param name="control"></param>
         /// <param name="required"></param>
         /// <param name="row"></param>
         /// <param name="columnspan"></param>
-        private void AddControls(int status, TableLayoutPanel groupbox, FlowLayoutPanel text, Control control, Label required, int row, int columnspan, int rowspan)
+        private void AddControls(int status, TableLayoutPanel layoutPanel, FlowLayoutPanel labelPanel, Control control, Label required, int row, int columnspan, int rowspan)
         {
             // The row argument must leave room for row + 1, and for row + 2 when rowspan is 3,
-            // inside groupbox.RowStyles. Otherwise the indexer throws.
+            // inside layoutPanel.RowStyles. Otherwise the indexer throws.
             try
             {
                 // Only editable (DISPLAY_SHOW) fields keep their "required" marker and input
@@ -318,7 +318,7 @@ namespace VM_100
                 {
                     // The required label is removed from the label panel for good. A later call
                     // with DISPLAY_SHOW does not add it back.
-                    text.Controls.Remove(required);
+                    labelPanel.Controls.Remove(required);
                     
                     if (control.GetType() == typeof(AdvancedControls.BorderTextBox))
                     {
@@ -331,29 +331,29 @@ namespace VM_100
                 // gives a main row, a second row and a zero-height third row.
                 if (rowspan == 3)
                 {
-                    groupbox.RowStyles[row].Height = 7.28F;
-                    groupbox.RowStyles[row + 1].Height = 3.61F;
-                    groupbox.RowStyles[row + 2].Height = 0.00F; 
+                    layoutPanel.RowStyles[row].Height = 7.28F;
+                    layoutPanel.RowStyles[row + 1].Height = 3.61F;
+                    layoutPanel.RowStyles[row + 2].Height = 0.00F; 
                 }
                 else if (rowspan == 0)
                 {
                     // Rowspan 0 is the host layout: one tall row of 20.54 and a spacer row of
                     // 2.57.
-                    groupbox.RowStyles[row].Height = 20.54F;
-                    groupbox.RowStyles[row + 1].Height = 2.57F;
+                    layoutPanel.RowStyles[row].Height = 20.54F;
+                    layoutPanel.RowStyles[row + 1].Height = 2.57F;
                 }
                 else
                 {
-                    groupbox.RowStyles[row].Height = 7.28F;
-                    groupbox.RowStyles[row + 1].Height = 1.46F;
+                    layoutPanel.RowStyles[row].Height = 7.28F;
+                    layoutPanel.RowStyles[row + 1].Height = 1.46F;
                 }
                 
 
                 // The label panel goes in column 1 and the input control in column 3, both on the
                 // same row. The column span is set before the control is added.
-                groupbox.Controls.Add(text, 1, row);
-                groupbox.SetColumnSpan(control, columnspan);
-                groupbox.Controls.Add(control, 3, row);
+                layoutPanel.Controls.Add(labelPanel, 1, row);
+                layoutPanel.SetColumnSpan(control, columnspan);
+                layoutPanel.Controls.Add(control, 3, row);
 
 
             }
@@ -613,13 +613,13 @@ namespace VM_100
 
 
                 // IsDirty is read before the new index is stored in the Tag.
-                bool yes = IsDirty();
+                bool isDirty = IsDirty();
 
                 int index = cboRecpAppFilter.SelectedIndex;
                 cboRecpAppFilter.Tag = index;
 
 
-                if (yes == true)
+                if (isDirty == true)
                 {
                     // Unsaved edits on the form lead to a silent reset of the current appointment,
                     // and the grid selection marker is set to -1.
@@ -665,9 +665,9 @@ namespace VM_100
                 // filtered rows with matching columns.
                 m_HostList.Tables.Add(m_HostListAll.Tables["UserDetails"].Clone());
                 DataRow[] rows = m_HostListAll.Tables["UserDetails"].Select("UserRights >= 4 and AdminAdded = 0");
-                foreach (DataRow airow in rows)
+                foreach (DataRow hostRow in rows)
                 {
-                    m_HostList.Tables["UserDetails"].ImportRow(airow);
+                    m_HostList.Tables["UserDetails"].ImportRow(hostRow);
                 }                                                             
                
 
@@ -1009,9 +1009,9 @@ namespace VM_100
             try
             {
                 // row is -1 when nothing is selected. The first selected row is kept in
-                // _Flag4Search as the start row for this search round.
+                // m_SearchStartRow as the start row for this search round.
                 int row = -1;
-                int initialValue = grdRecpApp.Rows.Count;
+                int stopRow = grdRecpApp.Rows.Count;
                 int column = 1;
 
                 if (grdRecpApp.SelectedRows.Count > 0)
@@ -1020,7 +1020,7 @@ namespace VM_100
 
                     if (_Status4search != true)
                     {
-                        _Flag4Search = row;
+                        m_SearchStartRow = row;
                         _Status4search = true;
                     }
                 }
@@ -1046,14 +1046,14 @@ namespace VM_100
                         row = grdRecpApp.Rows.Count;
 
                     row--;
-                    // initialValue is the row where the loop stops: Rows.Count for forward and -1
+                    // stopRow is the row where the loop stops: Rows.Count for forward and -1
                     // for backward.
-                    initialValue = -1;
+                    stopRow = -1;
                 }
 
                 if (searchString != "")
                 {
-                    while (row != initialValue)
+                    while (row != stopRow)
                     {
                         for (column = 1; column < grdRecpApp.ColumnCount; column++)
                         {
@@ -1073,7 +1073,7 @@ namespace VM_100
 
                             // Getting back to the starting row ends the round. The message depends
                             // on whether any match was found before, as recorded in _global.
-                            if (_Flag4Search == row)
+                            if (m_SearchStartRow == row)
                             {
                                 if (_global == true)
                                 {                                    
@@ -1087,10 +1087,10 @@ namespace VM_100
 
                                 if (_Status4select == false)
                                 {
-                                    // _Flag4Search > row || _Flag4Search > 0 is true whenever the
+                                    // m_SearchStartRow > row || m_SearchStartRow > 0 is true whenever the
                                     // start row is above 0, so only a start at row 0 clears the
                                     // selection and creates a new appointment.
-                                    if (_Flag4Search > row || _Flag4Search > 0)
+                                    if (m_SearchStartRow > row || m_SearchStartRow > 0)
                                     {
                                         SelectColumn(row, column);
                                     }
@@ -1106,7 +1106,7 @@ namespace VM_100
                                     SelectColumn(row, column);
                                 }
 
-                                _Flag4Search = -1;
+                                m_SearchStartRow = -1;
 
                                 return;
 

@@ -31,9 +31,9 @@ namespace VM_100
 					e.PaintBackground(e.ClipBounds, true);
 					
 					int index = e.RowIndex + 1;
-					string rowIndex = index.ToString();			
+					string rowNumber = index.ToString();			
 
-					e.Graphics.DrawString(rowIndex, this.Font, Brushes.Black, e.CellBounds, strFormat);
+					e.Graphics.DrawString(rowNumber, this.Font, Brushes.Black, e.CellBounds, strFormat);
 					e.Handled = true;
 				}
 				strFormat.Dispose();
@@ -255,9 +255,9 @@ namespace VM_100
 					btnRecpDeleteApp.Enabled = false;
 				}
 				// Does all the compulsory are filled
-				bool val = IsRequiredItemsFilled();
+				bool requiredItemsFilled = IsRequiredItemsFilled();
 
-				if (val == false)
+				if (requiredItemsFilled == false)
 				{
 					btnRecpOverwriteApp.Enabled	= false;
 					btnRecpPrintBadge.Enabled			= false;
@@ -294,8 +294,8 @@ namespace VM_100
 				{
 					btnRecpOverwriteApp.Enabled		= false;
 					btnRecpDeleteApp.Enabled		= false;
-					// val is always true here, so this reduces to the ReservationAllowed setting.
-					btnRecpReserveApp.Enabled 		= val & m_DataObject.SystemTable.ReservationAllowed;
+					// requiredItemsFilled is always true here, so this reduces to the ReservationAllowed setting.
+					btnRecpReserveApp.Enabled 		= requiredItemsFilled & m_DataObject.SystemTable.ReservationAllowed;
                     btnRecpPreview.Enabled			= true;
 
                     SetUpSignoutToolTip();
@@ -801,10 +801,10 @@ namespace VM_100
 						adminAdded = 0;
 						if (Convert.ToInt32(txtHostID.Text) == 0)
 						{
-							CUser hostClassClosingCount = new CUser(m_DataObject);
-							txtHostID.Text = hostClassClosingCount.AddNewUser(user).ToString();
-							m_HostListAll =  hostClassClosingCount.GetAllHosts();
-							hostClassClosingCount = null;
+							CUser hostClassAdding = new CUser(m_DataObject);
+							txtHostID.Text = hostClassAdding.AddNewUser(user).ToString();
+							m_HostListAll =  hostClassAdding.GetAllHosts();
+							hostClassAdding = null;
 						}
 					}
 					if (Convert.ToInt32(txtHostID.Text) == 0 || userRights == 0 || adminAdded == 1)

@@ -89,7 +89,7 @@ namespace VM_100
 		/// <summary>
 		/// Keep track of the appointment last selected
 		/// </summary>
-		int _Flag4Search = -1;
+		int m_SearchStartRow = -1;
 
 		/// <summary>
 		/// keeps track off appointment IDs selected by users from the reservation data grid view
