@@ -615,8 +615,7 @@ namespace VM_100
                 // IsDirty is read before the new index is stored in the Tag.
                 bool isDirty = IsDirty();
 
-                int index = cboRecpAppFilter.SelectedIndex;
-                cboRecpAppFilter.Tag = index;
+                cboRecpAppFilter.Tag = cboRecpAppFilter.SelectedIndex;
 
 
                 if (isDirty == true)

@@ -719,10 +719,10 @@ namespace VM_100
 					// hoststore then take the fn and ln from the hoststore else 
 					// if user type the full name then first found or his or her
 					// name will be taken by default
-					if (((TextBox)txtRecpHostName).Tag.ToString() != string.Empty)
+					if (txtRecpHostName.Tag.ToString() != string.Empty)
 					{
 						string matchingFullName = string.Empty;
-						string[] hostName = ((TextBox)txtRecpHostName).Tag.ToString().Split(';');
+						string[] hostName = txtRecpHostName.Tag.ToString().Split(';');
 						if (hostName.Length > 2)
 						{
 							matchingFullName = hostName[2];
@@ -741,13 +741,13 @@ namespace VM_100
 							}
 						}
 					}
-					if (((TextBox)txtRecpHostOrg).Tag.ToString() != string.Empty)
+					if (txtRecpHostOrg.Tag.ToString() != string.Empty)
 					{
 						string matchingOrg = string.Empty;
 						// The Tag is split on a separator character into two parts plus a match
 						// value; the parts are used only when the match value equals the entered
 						// organization.
-						string[] hostOrg = ((TextBox)txtRecpHostOrg).Tag.ToString().Split('ಅ');
+						string[] hostOrg = txtRecpHostOrg.Tag.ToString().Split('ಅ');
 
 						if (hostOrg.Length > 2)
 						{
@@ -765,11 +765,11 @@ namespace VM_100
 							}
 						}
 					}
-					if (((TextBox)txtRecpHostPhone).Tag.ToString() != string.Empty)
+					if (txtRecpHostPhone.Tag.ToString() != string.Empty)
 					{
 						string matchingPh = string.Empty;
 						// Same layout as the organization Tag, but for the phone number.
-						string[] hostPhone = ((TextBox)txtRecpHostPhone).Tag.ToString().Split('ಅ');
+						string[] hostPhone = txtRecpHostPhone.Tag.ToString().Split('ಅ');
 						if (hostPhone.Length > 2)
 						{
 							matchingPh = hostPhone[2];
@@ -965,7 +965,7 @@ namespace VM_100
 				// a BorderTextBox inside it gets the action.
 				if (this.ActiveControl.GetType() == typeof(AdvancedGroupBox.AdvancedGroupBox))
 				{
-					AdvancedGroupBox.AdvancedGroupBox currentControl = (AdvancedGroupBox.AdvancedGroupBox)(object)this.ActiveControl;
+					AdvancedGroupBox.AdvancedGroupBox currentControl = (AdvancedGroupBox.AdvancedGroupBox)this.ActiveControl;
 					// It is either datagrid or any one of the textboxes
 					if (currentControl.ActiveControl.GetType() == typeof(DataGridView))
 					{
