@@ -59,8 +59,8 @@ namespace VM_100
                 // Message. Without reservations both are forced to 0 before layout.
                 if (!m_DataObject.SystemTable.IsReservationAllowed)
                 {
-                    adminVIF[5] = 0;
-                    adminVIF[9] = 0;
+                    adminVIF[5] = VM_100Globalization.Status.DISPLAY_NONE;
+                    adminVIF[9] = VM_100Globalization.Status.DISPLAY_NONE;
                 }
 
                 //host

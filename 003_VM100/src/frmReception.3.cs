@@ -78,7 +78,7 @@ namespace VM_100
 						adminAdded = Convert.ToInt32(m_HostListAll.Tables["UserDetails"].Select("UserID =" + hostID)[0]["AdminAdded"]);
 					}
 					string hostFullName = appDetail[0]["FullName"].ToString();
-					if (m_DataObject.SystemTable.HostName != 2 && hostFullName.Length == 0)
+					if (m_DataObject.SystemTable.HostName != VM_100Globalization.Status.DISPLAY_SHOW && hostFullName.Length == 0)
 					{
 						userRights = 1;
 						adminAdded = 0;
@@ -488,52 +488,52 @@ namespace VM_100
 			{
 				// A setting of 2 makes the field required; any other value lets it stay empty. The
 				// first empty required field returns false.
-				if (m_DataObject.SystemTable.Title == 2
+				if (m_DataObject.SystemTable.Title == VM_100Globalization.Status.DISPLAY_SHOW
 					&& txtRecpVIFTitle.Text.Length == 0)
 				{
 					return false;
 				}
-				if (m_DataObject.SystemTable.LastName == 2
+				if (m_DataObject.SystemTable.LastName == VM_100Globalization.Status.DISPLAY_SHOW
 					&& txtRecpVIFLastName.Text.Length == 0)
 				{
 					return false;
 				}
-				if (m_DataObject.SystemTable.FirstName == 2
+				if (m_DataObject.SystemTable.FirstName == VM_100Globalization.Status.DISPLAY_SHOW
 					&& txtRecpVIFFirstName.Text.Length == 0)
 				{
 					return false;
 				}
-				if (m_DataObject.SystemTable.Company == 2
+				if (m_DataObject.SystemTable.Company == VM_100Globalization.Status.DISPLAY_SHOW
 					&& txtRecpVIFCompany.Text.Length == 0)
 				{
 					return false;
 				}
-				if (m_DataObject.SystemTable.ProofOfID == 2
+				if (m_DataObject.SystemTable.ProofOfID == VM_100Globalization.Status.DISPLAY_SHOW
 					&& txtRecpVIFProofOfID.Text.Length == 0)
 				{
 					return false;
 				}
-				if (m_DataObject.SystemTable.Destination == 2
+				if (m_DataObject.SystemTable.Destination == VM_100Globalization.Status.DISPLAY_SHOW
 					&& txtRecpVIFDestination.Text.Length == 0)
 				{
 					return false;
 				}
-				if (m_DataObject.SystemTable.Message == 2
+				if (m_DataObject.SystemTable.Message == VM_100Globalization.Status.DISPLAY_SHOW
 					&& txtRecpVIFMessage.Text.Length == 0)
 				{
 					return false;
 				}
-				if (m_DataObject.SystemTable.HostName == 2
+				if (m_DataObject.SystemTable.HostName == VM_100Globalization.Status.DISPLAY_SHOW
 					&& txtRecpHostName.Text.Length == 0)
 				{
 					return false;
 				}
-				if (m_DataObject.SystemTable.HostOrg == 2
+				if (m_DataObject.SystemTable.HostOrg == VM_100Globalization.Status.DISPLAY_SHOW
 					&& txtRecpHostOrg.Text.Length == 0)
 				{
 					return false;
 				}
-				if (m_DataObject.SystemTable.HostPhone == 2
+				if (m_DataObject.SystemTable.HostPhone == VM_100Globalization.Status.DISPLAY_SHOW
 					&& txtRecpHostPhone.Text.Length == 0)
 				{
 					return false;
@@ -795,7 +795,7 @@ namespace VM_100
 					// When the host name is optional and left blank, the host is treated as valid
 					// (rights 1, AdminAdded 0), and a user is added when none matched, so a UserID
 					// exists.
-					if (m_DataObject.SystemTable.HostName != 2 && user.FullName.Length == 0)
+					if (m_DataObject.SystemTable.HostName != VM_100Globalization.Status.DISPLAY_SHOW && user.FullName.Length == 0)
 					{
 						userRights = 1;
 						adminAdded = 0;

@@ -319,7 +319,7 @@ namespace VM_100
             m_HostListAll = new DataSet();
             // There is one row per data grid (3) and one column per grid column (17).
             // IntializeDataGrdiColumnWidth fills every cell with -1 after PrepareUI has run.
-            m_DataGridColumnWidths = new int[3,17];
+            m_DataGridColumnWidths = new int[3,CUtility.MAXDATAGRIDCOLUMNS];
             m_MessageForm = new frmInfoMessage();
 				
 			// An empty Appointment is in place before any selection, so code that reads
