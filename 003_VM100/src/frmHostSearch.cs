@@ -72,8 +72,8 @@ namespace VM_100
 
                 // Category IDs 0 and 1 select the values for the first and second organization
                 // fields.
-                FillComboBox(cboHSOrg1, "Organization1", 0);
-                FillComboBox(cboHSOrg2, "Organization2", 1);
+                FillComboBox(cboHSOrg1, "Organization1", (int)CATEGORY_ID.FIELD_ORGANIZATION1);
+                FillComboBox(cboHSOrg2, "Organization2", (int)CATEGORY_ID.FIELD_ORGANIZATION2);
             }
             catch (Exception _expObj)
             {
