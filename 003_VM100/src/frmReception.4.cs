@@ -222,7 +222,7 @@ namespace VM_100
         {
             try
             {
-                System.Diagnostics.Process.Start(CUtility.GetSolutionsCenterURL(3162, false));
+                System.Diagnostics.Process.Start(CUtility.GetSolutionsCenterURL(CUtility.PRINTERID, false));
             }
             catch (Exception exp)
             {
