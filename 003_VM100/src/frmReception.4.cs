@@ -386,7 +386,7 @@ namespace VM_100
                 if (mouseDrag)
                 {
                     grdRecpApp.Tag = selectedIndex;
-                    int newAppointmentId = Convert.ToInt32(grdRecpApp.Rows[selectedIndex].Cells[0].Value);
+                    int newAppointmentId = Convert.ToInt32(grdRecpApp.Rows[selectedIndex].Cells[CUtility.APPOINTMENTID_COLUMN].Value);
                     GetAppointmentDetail(ref m_CurrentAppointment, newAppointmentId, false);
                     UpdateAppointmentFields(m_CurrentAppointment);
                 }
@@ -483,12 +483,12 @@ namespace VM_100
                         m_CurrentAppointmentID = 0;
                         if (Convert.ToInt32(grdRecpApp.Tag) != -1)
                         {
-                            m_CurrentAppointmentID = Convert.ToInt32(grdRecpApp.Rows[Convert.ToInt32(grdRecpApp.Tag)].Cells[0].Value);
+                            m_CurrentAppointmentID = Convert.ToInt32(grdRecpApp.Rows[Convert.ToInt32(grdRecpApp.Tag)].Cells[CUtility.APPOINTMENTID_COLUMN].Value);
                         }
                         for (int index = 0; index < count; index++)
                         {
                             //To Select Multiple Rows while sorting in Selected state
-                            m_SelectedAppointmentID.Add(grdRecpApp.SelectedRows[index].Cells[0].Value);
+                            m_SelectedAppointmentID.Add(grdRecpApp.SelectedRows[index].Cells[CUtility.APPOINTMENTID_COLUMN].Value);
                         }
                     }
                 }
@@ -528,7 +528,7 @@ namespace VM_100
                         {
                             for (int j = 0; j < grdRecpApp.Rows.Count; j++)
                             {
-                                if (Convert.ToInt32(m_SelectedAppointmentID[i]) == Convert.ToInt32(grdRecpApp.Rows[j].Cells[0].Value))
+                                if (Convert.ToInt32(m_SelectedAppointmentID[i]) == Convert.ToInt32(grdRecpApp.Rows[j].Cells[CUtility.APPOINTMENTID_COLUMN].Value))
                                 {
                                     if (m_CurrentAppointmentID == Convert.ToInt32(m_SelectedAppointmentID[i]))//to resolve ref issue case#30970
                                     {

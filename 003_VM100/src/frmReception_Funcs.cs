@@ -218,7 +218,7 @@ namespace VM_100
                 // index, so the delete acts on the list the row came from.
                 for (int i = 0; i < this.grdRecpApp.SelectedRows.Count; i++)
                 {
-                    int appointmentID = Convert.ToInt32(this.grdRecpApp.SelectedRows[i].Cells[0].Value);
+                    int appointmentID = Convert.ToInt32(this.grdRecpApp.SelectedRows[i].Cells[CUtility.APPOINTMENTID_COLUMN].Value);
                     GetAppointmentDetail(ref m_CurrentAppointment, appointmentID, false);
                     m_CurrentAppointment.AppointmentStatus = cboRecpAppFilter.SelectedIndex;
                     m_AppointmentObject.DeleteAppointment(m_CurrentAppointment);
@@ -592,7 +592,7 @@ namespace VM_100
                         }
                         else
                         {
-                            appointmentID = Convert.ToInt32(grdRecpApp.Rows[i].Cells[0].Value);
+                            appointmentID = Convert.ToInt32(grdRecpApp.Rows[i].Cells[CUtility.APPOINTMENTID_COLUMN].Value);
                             GetAppointmentDetail(ref selectedAppointmentdetail, appointmentID, true);
                         }
                     }
@@ -732,7 +732,7 @@ namespace VM_100
                 {
                     for (int i = 0; i < this.grdRecpApp.SelectedRows.Count; i++)
                     {
-                        m_AppointmentObject.SignOut(Convert.ToInt32(grdRecpApp.SelectedRows[i].Cells[0].Value));
+                        m_AppointmentObject.SignOut(Convert.ToInt32(grdRecpApp.SelectedRows[i].Cells[CUtility.APPOINTMENTID_COLUMN].Value));
                     }
                     CExceptionHandler.DisplayInfoMessage_OK(CUtility.GetResourceString("msgRecpSignOut"));
                     ResetAppointmetInfo(true);
@@ -1064,7 +1064,7 @@ namespace VM_100
                         }
                         else
                         {
-                            appointmentID = Convert.ToInt32(grdRecpApp.Rows[i].Cells[0].Value);
+                            appointmentID = Convert.ToInt32(grdRecpApp.Rows[i].Cells[CUtility.APPOINTMENTID_COLUMN].Value);
                             appointmentDetail.AppointmentID = appointmentID;
                             if (GetAppointmentDetail(ref appointmentDetail, appointmentID, true) == false)
                                 continue;
@@ -1206,7 +1206,7 @@ namespace VM_100
                             //Get the Row number with the given ID and select it..
                             for (int j = 0; j < this.grdRecpApp.Rows.Count; j++)
                             {
-                                if (Convert.ToInt32(m_AppIDWithoutHost[i]) == Convert.ToInt32(this.grdRecpApp.Rows[j].Cells[0].Value))
+                                if (Convert.ToInt32(m_AppIDWithoutHost[i]) == Convert.ToInt32(this.grdRecpApp.Rows[j].Cells[CUtility.APPOINTMENTID_COLUMN].Value))
                                 {
                                     grdRecpApp.Rows[j].Selected = true;
                                     GridIndexChanged(j, true);
