@@ -86,7 +86,7 @@ namespace VM_100
                 int retVal = m_AppointmentObject.CreateNewAppointment(m_CurrentAppointment);
                 // -1 from CreateNewAppointment means a matching appointment already exists, and
                 // nothing was saved.
-                if (retVal == -1)
+                if (retVal == CUtility.APPOINTMENT_CREATE_FAIL)
                     CExceptionHandler.DisplayErrorMessage(CUtility.GetResourceString("msgRecpAppointmentExist"));
                 else
                 {
@@ -1022,7 +1022,7 @@ namespace VM_100
                             appointmentID = m_AppointmentObject.CreateNewAppointment(appointmentDetail);
                             // -1 from CreateNewAppointment means the appointment already exists.
                             // Nothing is printed or signed in.
-                            if (appointmentID == -1)
+                            if (appointmentID == CUtility.APPOINTMENT_CREATE_FAIL)
                             {
                                 CExceptionHandler.DisplayErrorMessage(CUtility.GetResourceString("msgRecpAppointmentExist"));
                                 if (badgeLayout != null) badgeLayout.UnInitTemplate();
@@ -1091,7 +1091,7 @@ namespace VM_100
                         appointmentID = m_AppointmentObject.CreateNewAppointment(appointmentDetail);    //  print badge only
                         appointmentDetail.AppointmentID = appointmentID;
                     }
-                    if (appointmentID == -1)
+                    if (appointmentID == CUtility.APPOINTMENT_CREATE_FAIL)
                     {
                         CExceptionHandler.DisplayErrorMessage(CUtility.GetResourceString("msgRecpAppointmentExist"));
                         if (badgeLayout != null) badgeLayout.UnInitTemplate();
