@@ -443,7 +443,7 @@ namespace VM_100
                 // so a failure doesn't leave it disabled.
                 grdHostDisplayArea.ClearSelection();
                 this.Enabled = false;
-				frmUserDataSetting tmpform = new frmUserDataSetting( m_DataObject, 0, this);
+				frmUserDataSetting tmpform = new frmUserDataSetting( m_DataObject, CUtility.ADD_HOST, this);
 				DialogResult result = tmpform.ShowDialog();
 				
 				this.UpdateDataGrid(result,tmpform.UserID);
@@ -466,7 +466,7 @@ namespace VM_100
 			try
 			{
                 this.Enabled = false;
-                frmUserDataSetting tmpform = new frmUserDataSetting(m_DataObject, m_SelectedUser, GRID_SINGLE_CLICK);
+                frmUserDataSetting tmpform = new frmUserDataSetting(m_DataObject, m_SelectedUser, CUtility.EDIT_HOST);
 				DialogResult result = tmpform.ShowDialog();
 				
 				this.UpdateDataGrid(result,tmpform.UserID);
@@ -1037,7 +1037,7 @@ namespace VM_100
 		{	
 			try
 			{
-				Process.Start(CUtility.GetSolutionsCenterURL(3162, false));	
+				Process.Start(CUtility.GetSolutionsCenterURL(CUtility.PRINTERID, false));	
 			}
 			catch(Exception ex)
 			{
