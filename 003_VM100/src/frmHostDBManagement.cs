@@ -134,7 +134,7 @@ namespace VM_100
 
                 //(new) Button image
                 using (Graphics graphics = this.CreateGraphics())
-                    imgListHost.Draw(graphics, new Point(0 + 19, 0 + 19), (int)LOAD);
+                    imgListHost.Draw(graphics, new Point(0 + 19, 0 + 19), LOAD);
 
 				// Image order in the strip: 0 Add, 1 Edit, 2 Delete, 3 Import.
 				this.btnHostAdd.Image			= this.imgListHost.Images[0];
