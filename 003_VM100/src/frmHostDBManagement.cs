@@ -497,8 +497,8 @@ namespace VM_100
 				{
 					// Linear search for the returned UserID, stopping at the first match. If none
 					// matches, nothing is selected and the controls stay in the LOAD state.
-					int rowIndex = this.grdHostDisplayArea.RowCount;
-					for(int i=0;i<rowIndex;i++)
+					int rowCount = this.grdHostDisplayArea.RowCount;
+					for(int i=0;i<rowCount;i++)
 					{
 						if(Convert.ToInt32(grdHostDisplayArea.Rows[i].Cells["UserID"].Value) == userID )
 						{
