@@ -304,13 +304,13 @@ namespace VM_100
         {
             try
             {
-                string[] strFlag = { txtUDSLastName.Text, txtUDSFirstName.Text, cboUDSOrg1.Text,
+                string[] strFields = { txtUDSLastName.Text, txtUDSFirstName.Text, cboUDSOrg1.Text,
                 cboUDSOrg2.Text, cboUDSPh1.Text, cboUDSPh2.Text , cboUDSEmail.Text};
                 bool isUpdated = false;
                 // If all seven fields are empty, the record counts as unchanged even when the
                 // stored record had values. Clearing every field therefore leaves both save
                 // buttons disabled.
-                for (int i = 0; i < strFlag.Length; i++) { if (strFlag[i].Length != 0) { isUpdated = true; break; } }
+                for (int i = 0; i < strFields.Length; i++) { if (strFields[i].Length != 0) { isUpdated = true; break; } }
                 if (!isUpdated) { return false; }
 
                 // Names and the email are compared exactly, so correcting "smith" to "Smith" counts
@@ -404,7 +404,7 @@ namespace VM_100
         {
             // Holds a copy of the record fields taken before UpdateUserInfo overwrites them, so a
             // failed save can restore them.
-            User selectedUser = new User();
+            User savedUser = new User();
             try
             {
                 DialogResult usrPref = DialogResult.Cancel;
@@ -419,14 +419,14 @@ namespace VM_100
                     }
                     else if (usrPref == DialogResult.Yes)
                     {
-                        selectedUser.FirstName = m_SelectedUser.FirstName;
-                        selectedUser.LastName = m_SelectedUser.LastName;
-                        selectedUser.Organization1 = m_SelectedUser.Organization1;
-                        selectedUser.Organization2 = m_SelectedUser.Organization2;
-                        selectedUser.PhoneNumber1 = m_SelectedUser.PhoneNumber1;
-                        selectedUser.PhoneNumber2 = m_SelectedUser.PhoneNumber2;
-                        selectedUser.Email1 = m_SelectedUser.Email1;
-                        selectedUser.UserID = m_SelectedUser.UserID;
+                        savedUser.FirstName = m_SelectedUser.FirstName;
+                        savedUser.LastName = m_SelectedUser.LastName;
+                        savedUser.Organization1 = m_SelectedUser.Organization1;
+                        savedUser.Organization2 = m_SelectedUser.Organization2;
+                        savedUser.PhoneNumber1 = m_SelectedUser.PhoneNumber1;
+                        savedUser.PhoneNumber2 = m_SelectedUser.PhoneNumber2;
+                        savedUser.Email1 = m_SelectedUser.Email1;
+                        savedUser.UserID = m_SelectedUser.UserID;
 
                         m_UserID = UpdateUserInfo(m_SelectedUser, m_CalledFrom);
                         this.DialogResult = DialogResult.OK;
@@ -442,14 +442,14 @@ namespace VM_100
                 CExceptionHandler.DisplayErrorMessage(ex);
                 // Restores the fields that FillUserStructure overwrote, so IsUserModified compares
                 // against the record as it was before the failed save.
-                m_SelectedUser.FirstName = selectedUser.FirstName;
-                m_SelectedUser.LastName = selectedUser.LastName;
-                m_SelectedUser.Organization1 = selectedUser.Organization1;
-                m_SelectedUser.Organization2 = selectedUser.Organization2;
-                m_SelectedUser.PhoneNumber1 = selectedUser.PhoneNumber1;
-                m_SelectedUser.PhoneNumber2 = selectedUser.PhoneNumber2;
-                m_SelectedUser.Email1 = selectedUser.Email1;
-                m_SelectedUser.UserID = selectedUser.UserID;
+                m_SelectedUser.FirstName = savedUser.FirstName;
+                m_SelectedUser.LastName = savedUser.LastName;
+                m_SelectedUser.Organization1 = savedUser.Organization1;
+                m_SelectedUser.Organization2 = savedUser.Organization2;
+                m_SelectedUser.PhoneNumber1 = savedUser.PhoneNumber1;
+                m_SelectedUser.PhoneNumber2 = savedUser.PhoneNumber2;
+                m_SelectedUser.Email1 = savedUser.Email1;
+                m_SelectedUser.UserID = savedUser.UserID;
             }
         }
 
