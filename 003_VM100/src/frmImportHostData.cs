@@ -713,11 +713,11 @@ namespace VM_100
         /// least one row more than the table has rows. Otherwise indexing from row 1 runs past the
         /// end.
         /// </summary>
-        private void FillDataGridRows(int selectedColumn, int selectedIndex)
+        private void FillDataGridRows(int selectedColumn, int sourceColumn)
         {
             try
             {
-                if (selectedIndex == -1)
+                if (sourceColumn == -1)
                 {
                     // Row 0 holds the mapping combo, which keeps the "none" entry picked.
                     for (int j = 1; j < grdImportMIFMapFields.Rows.Count; j++)
@@ -730,7 +730,7 @@ namespace VM_100
                     int i = 1;
                     foreach (DataRow row in m_CSVDetails.Tables[0].Rows)
                     {
-                        grdImportMIFMapFields.Rows[i].Cells[selectedColumn].Value = row[selectedIndex];
+                        grdImportMIFMapFields.Rows[i].Cells[selectedColumn].Value = row[sourceColumn];
                         grdImportMIFMapFields.Rows[i].Cells[selectedColumn].ReadOnly = true;
                         i++;
                     }
