@@ -368,7 +368,7 @@ namespace VM_100
         {
             try
             {
-                ExportHostData();
+                ExportVisitorData();
             }
             catch (Exception ex)                    // any error
             {
@@ -377,7 +377,7 @@ namespace VM_100
         }
 
         // Export visitor data to comma separated text file
-        private void ExportHostData()
+        private void ExportVisitorData()
         {
             try
             {
