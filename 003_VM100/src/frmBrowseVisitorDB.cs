@@ -548,7 +548,7 @@ namespace VM_100
             try
             {
                 // Opens the help centre address with the system's default handler.
-                Process.Start(CUtility.GetSolutionsCenterURL(3162, false));
+                Process.Start(CUtility.GetSolutionsCenterURL(CUtility.PRINTERID, false));
             }
             catch (Exception ex)                    // any error
             {
