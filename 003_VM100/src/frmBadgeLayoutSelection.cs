@@ -687,14 +687,14 @@ namespace VM_100
                     //this for generating images that fit the preview while preserving the aspect ratio
                     //Bug Id:3971-GUI > File/Open > Open Standard Layout, Right-side image goes outside.
 
-                    double xMaxLength = (oBpac.Length * 72) / 1440;
-                    double yMaxLength = (oBpac.Width * 72) / 1440;
+                    double xMaxLength = (oBpac.Length * CUtility.PIXELVALUE) / CUtility.DPIVALUE;
+                    double yMaxLength = (oBpac.Width * CUtility.PIXELVALUE) / CUtility.DPIVALUE;
                     xMaxLength = Math.Round(xMaxLength);
                     yMaxLength = Math.Round(yMaxLength);
                     // Every preview is drawn on a fixed 210 x 160 canvas. The badge image is
                     // centered on it, the media name goes at the top right and the file name at
                     // the bottom center.
-                    badgeLayout.ImageToAdd = new Bitmap(210, 160);
+                    badgeLayout.ImageToAdd = new Bitmap(CUtility.GRIDWIDTH, CUtility.GRIDHEIGHT);
                     double ratio;
                     // Width is fitted first, then height is checked on the already scaled values.
                     // For 300 x 150, the ratio is about 1.43, so x becomes 190 (210 - 20) and y
@@ -703,7 +703,7 @@ namespace VM_100
                     {
                         ratio = xMaxLength / badgeLayout.ImageToAdd.Width;
                         //kept the minus value(-20) is for display gap between the images for both column.
-                        xMaxLength = badgeLayout.ImageToAdd.Width - 20;
+                        xMaxLength = badgeLayout.ImageToAdd.Width - CUtility.ADJUSTWIDTH;
                         yMaxLength = yMaxLength / ratio;
                     }
                     // This runs after the width step, so a tall layout can shrink x a second time.
