@@ -750,13 +750,10 @@ namespace VM_100
                         // the image is used.
                         badgeImage = Image.FromStream(new MemoryStream(imageByteArray));
                     }
-                    StringFormat drawFormat = new StringFormat();
-                    drawFormat.Alignment = System.Drawing.StringAlignment.Center;
                     // GetFiles with "*.lbx" guarantees a dot, so this cut drops the extension.
                     string fileName = badgeLayout.BadgeName.Substring(0, badgeLayout.BadgeName.LastIndexOf('.'));
 
                     drawNameGraph = Graphics.FromImage(badgeLayout.ImageToAdd);
-                    Pen outLinePen = new Pen(Color.Black);
                     drawNameGraph.DrawImage(badgeImage, (badgeLayout.ImageToAdd.Width - badgeImage.Width) / 2, (badgeLayout.ImageToAdd.Height - badgeImage.Height) / 2);
                     
                     //Add the MediaName at top right.
