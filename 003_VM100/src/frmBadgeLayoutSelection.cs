@@ -574,9 +574,9 @@ namespace VM_100
                 {
                     BadgeLayout badgeLayout = (BadgeLayout) m_TemplateArray[cnt];
                     
-                    DataGridViewImageCell captureImage = new DataGridViewImageCell();
-                    captureImage.Value = badgeLayout.ImageToAdd;
-                    captureImage.Tag = badgeLayout.BadgeName;
+                    DataGridViewImageCell imageCell = new DataGridViewImageCell();
+                    imageCell.Value = badgeLayout.ImageToAdd;
+                    imageCell.Tag = badgeLayout.BadgeName;
                     
                     //To set the selected cell
                     bool selectItem;
@@ -591,7 +591,7 @@ namespace VM_100
                     int grdindex = dgVMBadgeLayoutDisplay.Rows.Count - 1;
                     if (this.dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnOne"].Value == null)
                     {
-                        this.dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnOne"] = captureImage;
+                        this.dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnOne"] = imageCell;
                         if (selectItem == true)
                         {
                             dgVMBadgeLayoutDisplay.CurrentCell = dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnOne"];
@@ -599,7 +599,7 @@ namespace VM_100
                     }
                     else if (this.dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnTwo"].Value == null)
                     {
-                        this.dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnTwo"] = captureImage;
+                        this.dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnTwo"] = imageCell;
                         if (selectItem == true)
                         {
                             dgVMBadgeLayoutDisplay.CurrentCell = dgVMBadgeLayoutDisplay.Rows[grdindex].Cells["ImageColumnTwo"];
