@@ -151,7 +151,6 @@ namespace VM_100
                 // The position is recorded on close as well as on commit, so the choice is kept
                 // whichever of the two events fires.
                 DataGridViewComboBoxEditingControl comboDrop = (DataGridViewComboBoxEditingControl)sender;
-                int selectedIndex = comboDrop.SelectedIndex;
                 m_DisplayIndex[m_CheckSelectedRow] = comboDrop.SelectedIndex;
 
                 //Make disable the vehicle number column by manipulationg vehicle info checkbox
@@ -172,7 +171,6 @@ namespace VM_100
             try
             {
                 DataGridViewComboBoxEditingControl comboDrop = (DataGridViewComboBoxEditingControl)sender;
-                int selectedIndex = comboDrop.SelectedIndex;
                 m_DisplayIndex[m_CheckSelectedRow] = comboDrop.SelectedIndex;
 
                 //Make disable the vehicle number column by manipulationg vehicle info checkbox
