@@ -542,12 +542,12 @@ namespace VM_100
         {
             try
             {
-                string strIgnoreFile = string.Empty;
+                string strLogoFile = string.Empty;
 
                 // Unlike the parking-permit dialog, this one takes the folder currently shown in
                 // txtVSCreationLayout.
                 frmBadgeLayoutSelection displayLayoutSelection = new frmBadgeLayoutSelection(CUtility.TEMPLATEPATH_BADGE,
-                                this.txtVSCreationLayout.Text, strIgnoreFile, 0, this.txtVSBadgeDisplayLayout.Tag.ToString());
+                                this.txtVSCreationLayout.Text, strLogoFile, 0, this.txtVSBadgeDisplayLayout.Tag.ToString());
                 this.Enabled = false;
 
                 if (displayLayoutSelection.ShowDialog() == DialogResult.OK)
@@ -571,12 +571,12 @@ namespace VM_100
         {
             try
             {
-                string strIgnoreFile = string.Empty;
-                // When a logo is assigned, its file is passed to the selection dialog as the file
-                // to ignore.
+                string strLogoFile = string.Empty;
+                // When a logo is assigned, its file is passed to the selection dialog as the logo
+                // for the previews.
                 if (cbVSAssignLayoutLogo.Checked == true && this.txtVSLogoName.Tag.ToString() != "")
                 {
-                    strIgnoreFile = this.txtVSLogoName.Tag.ToString();
+                    strLogoFile = this.txtVSLogoName.Tag.ToString();
                 }
 
                 string templatePath = CUtility.TEMPLATEPATH_CARPASS + "\\" + CUtility.GetResourceString("TemplateCarPassFolder");
@@ -584,7 +584,7 @@ namespace VM_100
                 // Reads the saved layout folder from SystemTable, not txtVSCreationLayout. A
                 // folder picked in this dialog is therefore not used here until OK saves it.
                 frmBadgeLayoutSelection displayLayoutSelection = new frmBadgeLayoutSelection(templatePath, this.m_DataObject.SystemTable.UserTemplateFolder,
-                    strIgnoreFile, 1, this.txtVSParkingPermitLayout.Tag.ToString());
+                    strLogoFile, 1, this.txtVSParkingPermitLayout.Tag.ToString());
 
                 this.Enabled = false;
                 if (displayLayoutSelection.ShowDialog() == DialogResult.OK)
