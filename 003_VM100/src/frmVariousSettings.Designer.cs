@@ -557,7 +557,7 @@ namespace VM_100
             this.txtVSSaveToFolder.ReadOnly = true;
             this.txtVSSaveToFolder.Size = new System.Drawing.Size(200, 20);
             this.txtVSSaveToFolder.TabIndex = 0;
-            this.txtVSSaveToFolder.Click += new System.EventHandler(this.txtVSSaveToFolder_Enter);
+            this.txtVSSaveToFolder.Click += new System.EventHandler(this.txtVSSaveToFolder_Click);
             // 
             // gbVSStoragePeriod
             // 

@@ -1040,7 +1040,7 @@ namespace VM_100
         /// Hooked to the Click event. Moving focus to the browse button keeps the caret out of the
         /// read-only box.
         /// </summary>
-        private void txtVSSaveToFolder_Enter(object sender, EventArgs e)
+        private void txtVSSaveToFolder_Click(object sender, EventArgs e)
         {
             try
             {
