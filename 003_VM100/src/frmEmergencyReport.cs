@@ -150,10 +150,10 @@ namespace VM_100
 				 
                 string v_strfirstName;
                 string v_strLastName;
-                string v_strEmpID;
+                string v_strHost;
                 string v_strCompany;
                 string v_strDestination;
-				string v_strHost;
+				string v_strHostOrganization;
                 for (var i = 0; i < RowCnt; i++)
                 {
                     v_strLastName = v_resultSet.Tables["ER"].Rows[i][0].ToString();
@@ -202,24 +202,24 @@ namespace VM_100
                     // Column 4 of the ER table fills the cell under the Host heading, and column 5
                     // fills the one under the host organization heading. The header order above
                     // and this row order must be changed together.
-                    v_strEmpID = v_resultSet.Tables["ER"].Rows[i][4].ToString();
-                    if (v_strEmpID.Trim().Length.Equals(0))
-                    {
-                        v_strEmpID = _BlankSpace;
-                    }
-                    else
-                    {
-                        v_strEmpID = WebUtility.HtmlEncode(v_resultSet.Tables["ER"].Rows[i][4].ToString());
-                    }
-					
-					v_strHost = v_resultSet.Tables["ER"].Rows[i][5].ToString();
+                    v_strHost = v_resultSet.Tables["ER"].Rows[i][4].ToString();
                     if (v_strHost.Trim().Length.Equals(0))
                     {
                         v_strHost = _BlankSpace;
                     }
                     else
                     {
-                        v_strHost = WebUtility.HtmlEncode(v_resultSet.Tables["ER"].Rows[i][5].ToString());
+                        v_strHost = WebUtility.HtmlEncode(v_resultSet.Tables["ER"].Rows[i][4].ToString());
+                    }
+					
+					v_strHostOrganization = v_resultSet.Tables["ER"].Rows[i][5].ToString();
+                    if (v_strHostOrganization.Trim().Length.Equals(0))
+                    {
+                        v_strHostOrganization = _BlankSpace;
+                    }
+                    else
+                    {
+                        v_strHostOrganization = WebUtility.HtmlEncode(v_resultSet.Tables["ER"].Rows[i][5].ToString());
                     }
 					
 					sb +="<tr>";
@@ -241,10 +241,10 @@ namespace VM_100
 					sb += v_strDestination;
 					sb +="</td>";
 					sb +="<td colspan='' style='width: auto; height: auto; text-align: left;border-top-style:solid;border-bottom-style:solid;border-left-width:thin;border-right-style:solid;border-top-color:black;border-bottom-color:black;border-left-color:black;border-right-color:black'>";
-					sb += v_strEmpID;
+					sb += v_strHost;
 					sb +="</td>";
 					sb +="<td colspan='' style='width: auto; height: auto; text-align: left;border-top-style:solid;border-bottom-style:solid;border-left-style:solid;border-right-style:solid;border-top-color:black;border-bottom-color:black;border-left-color:black;border-right-color:black'>";
-					sb += v_strHost;
+					sb += v_strHostOrganization;
 					sb +="</td>";
 					sb +="</tr>";
                 }
