@@ -601,8 +601,8 @@ namespace VM_100
             {
                 // These flags are cleared before the early return, so any change of filter, even
                 // back to the same index, resets the search state.
-                _Status4search = false;
-                _Status4select = false;
+                m_SearchInProgress = false;
+                m_RowSelectedOnClick = false;
 
                 // The Tag holds the last filter index that was applied. Choosing it again does not
                 // reload anything.
@@ -1017,10 +1017,10 @@ namespace VM_100
                 {
                     row = grdRecpApp.SelectedRows[0].Index;
 
-                    if (_Status4search != true)
+                    if (m_SearchInProgress != true)
                     {
                         m_SearchStartRow = row;
-                        _Status4search = true;
+                        m_SearchInProgress = true;
                     }
                 }
 
@@ -1071,10 +1071,10 @@ namespace VM_100
                             }
 
                             // Getting back to the starting row ends the round. The message depends
-                            // on whether any match was found before, as recorded in _global.
+                            // on whether any match was found before, as recorded in m_SearchMatchFound.
                             if (m_SearchStartRow == row)
                             {
-                                if (_global == true)
+                                if (m_SearchMatchFound == true)
                                 {                                    
                                     CExceptionHandler.DisplayInfoMessage_OK(CUtility.GetResourceString("msgRecpSearchCompletion"));
                                 }
@@ -1082,9 +1082,9 @@ namespace VM_100
                                 {
                                     CExceptionHandler.DisplayInfoMessage_OK(CUtility.GetResourceString("msgRecpSearchError"));
                                 }
-                                _Status4search = false;
+                                m_SearchInProgress = false;
 
-                                if (_Status4select == false)
+                                if (m_RowSelectedOnClick == false)
                                 {
                                     // m_SearchStartRow > row || m_SearchStartRow > 0 is true whenever the
                                     // start row is above 0, so only a start at row 0 clears the
@@ -1097,7 +1097,7 @@ namespace VM_100
                                     {
                                         grdRecpApp.ClearSelection();
                                         CreateNewAppointment();
-                                        _Status4select = false;
+                                        m_RowSelectedOnClick = false;
                                     }
                                 }
                                 else
@@ -1112,10 +1112,10 @@ namespace VM_100
                             }
 
                             // The first cell that contains the text selects its row and ends the
-                            // search. _global then remembers that a match was found.
+                            // search. m_SearchMatchFound then remembers that a match was found.
                             if (value.Contains(searchString.ToLower()))
                             {
-                                _global = true;
+                                m_SearchMatchFound = true;
                                 SelectColumn(row, column);
                                 return;
                             }
@@ -1129,7 +1129,7 @@ namespace VM_100
                                 // Reaching the end of the grid stops the search only when neither
                                 // flag is set. Otherwise the search wraps and goes on until it
                                 // reaches the start row.
-                                if (_Status4search == false && _Status4select == false)
+                                if (m_SearchInProgress == false && m_RowSelectedOnClick == false)
                                 {
                                     break;
                                 }
@@ -1143,7 +1143,7 @@ namespace VM_100
                         {
                             if (row == 0)
                             {
-                                if (_Status4search == false && _Status4select == false)
+                                if (m_SearchInProgress == false && m_RowSelectedOnClick == false)
                                 {
                                     break;
                                 }
@@ -1155,7 +1155,7 @@ namespace VM_100
                             row--;
                         }
                     }
-                    if (_global != true)
+                    if (m_SearchMatchFound != true)
                     {
                         CExceptionHandler.DisplayInfoMessage_OK(CUtility.GetResourceString("msgRecpSearchError"));
                     }

@@ -855,8 +855,8 @@ namespace VM_100
                     btnRecpNext.Enabled = true;
                     btnRecpPrev.Enabled = true;
                 }
-                _Status4search = false;
-                _global = false;
+                m_SearchInProgress = false;
+                m_SearchMatchFound = false;
             }
             catch (Exception exp)
             {
@@ -868,15 +868,15 @@ namespace VM_100
         {
             try
             {
-                _Status4search = false;
+                m_SearchInProgress = false;
                 if (grdRecpApp.SelectedRows.Count > 0)
                 {
                     // Records whether any row was selected at the time of the click.
-                    _Status4select = true;
+                    m_RowSelectedOnClick = true;
                 }
                 else
                 {
-                    _Status4select = false;
+                    m_RowSelectedOnClick = false;
                 }
             }
             catch (Exception exp)

@@ -115,11 +115,11 @@ namespace VM_100
 
 		DialogResult m_Userselection;
 
-		bool _Status4search;
+		bool m_SearchInProgress;
 
-		bool _Status4select;
+		bool m_RowSelectedOnClick;
 
-		bool _global;
+		bool m_SearchMatchFound;
 
 		bool m_HostNotRequired;
 

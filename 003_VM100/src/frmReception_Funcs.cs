@@ -14,9 +14,9 @@ namespace VM_100
         {
             try
             {
-                this._Status4search = false;
-                this._Status4select = false;
-                this._global = false;
+                this.m_SearchInProgress = false;
+                this.m_RowSelectedOnClick = false;
+                this.m_SearchMatchFound = false;
 
                 CreateNewAppointment();
             }
