@@ -185,7 +185,7 @@ namespace VM_100
 				m_DataObject.UpdateAppointmentColumn("ActualDepartureTime", System.DateTime.Now.ToString(), appointmentID);
 				m_DataObject.UpdateAppointmentColumn("SignedInFlag", "1", appointmentID);
 				
-				if(m_DataObject.SystemTable.SavePhotograph == true)
+				if(m_DataObject.SystemTable.DoNotSavePhotograph == true)
 				{
 					//Remove the photo file if it exists;
 					CVisitor visitor = new CVisitor(m_DataObject);

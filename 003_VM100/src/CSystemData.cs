@@ -16,7 +16,7 @@ namespace VM_100
         DataSet m_SystemTable;
 
         /// <summary>
-        /// Holds the "PreservePhoto" setting, which SavePhotograph reads. The "Photograph" setting
+        /// Holds the "PreservePhoto" setting, which DoNotSavePhotograph reads. The "Photograph" setting
         /// is held in m_PhotographButton.
         /// </summary>
         string m_PreservePhoto = "";
@@ -449,15 +449,15 @@ namespace VM_100
         }
 
         /// <summary>
-        /// Is visitor photo to be saved?
+        /// Is the visitor photo removed at sign-out instead of saved?
         /// </summary>
-        public bool SavePhotograph
+        public bool DoNotSavePhotograph
         {
             get
             {
                 int save = Convert.ToInt32(m_PreservePhoto);
 
-                // Every stored value except PRESERVE_PHOTO_OFF means the photo is kept.
+                // Every stored value except PRESERVE_PHOTO_OFF means the photo is not kept.
                 if (save == (int)CConfigValueE.PRESERVE_PHOTO_OFF)
                 {
                     return false;

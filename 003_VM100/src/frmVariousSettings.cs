@@ -755,7 +755,7 @@ namespace VM_100
 
 
                 // Do not save visitor photoraph
-                this.cbVSDNSaveVisitorPhotograph.Checked = m_DataObject.SystemTable.SavePhotograph;
+                this.cbVSDNSaveVisitorPhotograph.Checked = m_DataObject.SystemTable.DoNotSavePhotograph;
                 
                 // Automatically Back up when quitting
                 this.cbVSAutoBackUp.Checked = m_DataObject.SystemTable.AutoBackup;
