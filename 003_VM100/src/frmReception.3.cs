@@ -747,7 +747,7 @@ namespace VM_100
 						// The Tag is split on a separator character into two parts plus a match
 						// value; the parts are used only when the match value equals the entered
 						// organization.
-						string[] hostOrg = txtRecpHostOrg.Tag.ToString().Split('ಅ');
+						string[] hostOrg = txtRecpHostOrg.Tag.ToString().Split(CUtility.SPLITCHAR);
 
 						if (hostOrg.Length > 2)
 						{
@@ -769,7 +769,7 @@ namespace VM_100
 					{
 						string matchingPh = string.Empty;
 						// Same layout as the organization Tag, but for the phone number.
-						string[] hostPhone = txtRecpHostPhone.Tag.ToString().Split('ಅ');
+						string[] hostPhone = txtRecpHostPhone.Tag.ToString().Split(CUtility.SPLITCHAR);
 						if (hostPhone.Length > 2)
 						{
 							matchingPh = hostPhone[2];

@@ -398,11 +398,11 @@ namespace VM_100
                     this.txtRecpHostPhone.Text = userRow[0]["PhoneNumber"].ToString();
 
                     // The name tag stores first name, last name and full name separated by ';'.
-                    // The organisation and phone tags use 'ಅ' as a separator, most likely because
-                    // that character will not appear in the values.
+                    // The organisation and phone tags use CUtility.SPLITCHAR as a separator, most
+                    // likely because that character will not appear in the values.
                     this.txtRecpHostName.Tag = userRow[0]["FirstName"].ToString() + ";" + userRow[0]["LastName"].ToString() + ";" + this.txtRecpHostName.Text;
-                    this.txtRecpHostOrg.Tag = userRow[0][CUtility.GetResourceString("grdRecpHostColOrg1")].ToString() + "ಅ" + userRow[0][CUtility.GetResourceString("grdRecpHostColOrg2")].ToString() + "ಅ" + this.txtRecpHostOrg.Text;
-                    this.txtRecpHostPhone.Tag = userRow[0][CUtility.GetResourceString("grdRecpHostColPh1")].ToString() + "ಅ" + userRow[0][CUtility.GetResourceString("grdRecpHostColPh2")].ToString() + "ಅ" + this.txtRecpHostPhone.Text;
+                    this.txtRecpHostOrg.Tag = userRow[0][CUtility.GetResourceString("grdRecpHostColOrg1")].ToString() + CUtility.SPLITCHAR + userRow[0][CUtility.GetResourceString("grdRecpHostColOrg2")].ToString() + CUtility.SPLITCHAR + this.txtRecpHostOrg.Text;
+                    this.txtRecpHostPhone.Tag = userRow[0][CUtility.GetResourceString("grdRecpHostColPh1")].ToString() + CUtility.SPLITCHAR + userRow[0][CUtility.GetResourceString("grdRecpHostColPh2")].ToString() + CUtility.SPLITCHAR + this.txtRecpHostPhone.Text;
                 }
             }
             catch (Exception ex)
